@@ -6,9 +6,17 @@ namespace fkopii
     internal class HWFileInfo
     {
         /// <summary>
-        /// The properties have no setters or constructor, so Name and FullName are always null and
-        /// the others keep their MinValue defaults.
+        /// Filled once by the constructor (HWWin32.GetFileInfo); a folder keeps the Length default.
         /// </summary>
+        public HWFileInfo(string name, string fullName, DateTime creationTime, DateTime lastWriteTime, long length)
+        {
+            Name = name;
+            FullName = fullName;
+            CreationTime = creationTime;
+            LastWriteTime = lastWriteTime;
+            Length = length;
+        }
+
         public string Name { get; }
         public string FullName { get; }
         public DateTime CreationTime { get; } = DateTime.MinValue;

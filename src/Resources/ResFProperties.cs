@@ -9,12 +9,12 @@ namespace fkopii.Resources
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "17.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-    public class ResF {
+    public class ResFProperties {
         
         /// <summary>
         ///   現在のスレッドのUIカルチャを検索用カルチャとして設定します。
         /// </summary>
-        public ResF() {
+        public ResFProperties() {
             // Culture is static, so creating any instance resets it for every lookup to the
             // calling thread's UI culture.
             Culture = System.Threading.Thread.CurrentThread.CurrentUICulture;
