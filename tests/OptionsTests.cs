@@ -1,0 +1,37 @@
+using System.Windows.Forms;
+using Xunit;
+using static fkopii.Tests.RunningProgram;
+
+namespace fkopii.Tests
+{
+    [Collection("program")]
+    public class OptionsTests
+    {
+        private readonly RunningProgram program;
+
+        public OptionsTests(SharedProgram shared)
+        {
+            program = shared.Program;
+        }
+
+        [Fact]
+        public void SetSavesTheOptionsAndCancelLeavesThem()
+        {
+            program.Click("toolStripMenuItemOptions");
+            var dialog = Dialog<OptionsForm>();
+            On(dialog, () => Field<NumericUpDown>(dialog, "numericUpDownLogLine").Value = 321);
+            ClickButton(dialog, "buttonSetting");
+            WaitClosed(dialog);
+            WaitFor(() => Settings().Contains("logcount = 321;"));
+
+            program.Click("toolStripMenuItemOptions");
+            dialog = Dialog<OptionsForm>();
+            Assert.Equal(321, On(dialog, () => Field<NumericUpDown>(dialog, "numericUpDownLogLine").Value));
+            On(dialog, () => Field<NumericUpDown>(dialog, "numericUpDownLogLine").Value = 654);
+            ClickButton(dialog, "buttonCancel");
+            WaitClosed(dialog);
+            Assert.Equal("321", program.Form.Env.GetItem("option.logcount"));
+            Assert.Contains("logcount = 321;", Settings());
+        }
+    }
+}
