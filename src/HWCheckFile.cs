@@ -31,8 +31,8 @@ namespace fkopii
         }
 
         /// <summary>
-        /// Returns true on the first pattern that matches. An empty pattern list such as "" still
-        /// yields one empty item, and that item matches every name because the regex is only "$".
+        /// Returns true on the first pattern that matches. Empty items, such as the one after a
+        /// trailing ";", are skipped.
         /// </summary>
         private static bool MatchFiles(string folderOrFileNames, string targetFolderOrFileNames)
         {
@@ -41,10 +41,9 @@ namespace fkopii
             // Check the target file by splitting the value with a semicolon
             foreach (var item in targetFolderOrFileNames.Split(';'))
             {
-                // Trim lets "*.txt; *.log" behave like "*.txt;*.log". Trim never returns null, so
-                // the null check that follows never rejects an item.
+                // Trim lets "*.txt; *.log" behave like "*.txt;*.log".
                 var item2 = item.Trim();
-                if (item2 != null)
+                if (item2 != "")
                 {
                     if (WildCardMatch(folderOrFileNames, item2))
                     {
@@ -57,8 +56,7 @@ namespace fkopii
             return isMatching;
         }
         /// <summary>
-        /// The pattern is anchored only at the end, not the start. So "a.txt" also matches
-        /// "xa.txt", because the regex can start matching anywhere in the name.
+        /// The pattern is anchored at both ends, so "a.txt" matches "a.txt" but not "xa.txt".
         /// </summary>
         private static bool WildCardMatch(string targetValue, string pattern)
         {
@@ -67,14 +65,14 @@ namespace fkopii
                 .Replace(@"\*", ".*")   // `*` can match any long string
                 .Replace(@"\?", ".{1}"); // `?` can match any single character
 
-            // As this is a comparison of the entire file name, add a `$` at the end to prevent errors in the comparison.
+            // As this is a comparison of the entire file name, add `^` and `$` to prevent errors in the comparison.
             // For a suffix search, in the case of `.txt`, `ccc.txt.a` was being hit. This fix prevents that.
-            pattern += "$";
+            pattern = "^" + pattern + "$";
 
             // Match regular expressions
             var isMatch = Regex.IsMatch(targetValue, pattern, RegexOptions.IgnoreCase | RegexOptions.Singleline);
 
-            // Example: the pattern "*.txt" becomes ".*\.txt$". It matches "ccc.TXT" because case
+            // Example: the pattern "*.txt" becomes "^.*\.txt$". It matches "ccc.TXT" because case
             // is ignored, and it rejects "ccc.txt.a".
             return (isMatch);
         }

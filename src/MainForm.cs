@@ -60,7 +60,7 @@ namespace fkopii
         private const int SLEEP_TIME_SHORT = 1;
         private const int QUEUE_DELAY = 15;
         internal static string AppPath { get { return System.IO.Path.GetDirectoryName(Application.ExecutablePath); } }
-        internal bool StopCheckSch { get; set; }
+        internal bool StopCheckSch { get => blnStopCehckSch; set => blnStopCehckSch = value; }
         #endregion
         #region 画面定義
         private System.ComponentModel.IContainer components;

@@ -123,7 +123,7 @@ namespace fkopii
 		private void buttonLogFileName_Click(object sender, EventArgs e)
 		{
 			// An empty box starts the dialog at "fkopii.log" in MainForm.AppPath.
-			saveFileDialogLogFile.FileName = string.IsNullOrEmpty(textBoxLogFile.Text) ? (MainForm.AppPath + "fkopii.log") : textBoxLogFile.Text;
+			saveFileDialogLogFile.FileName = string.IsNullOrEmpty(textBoxLogFile.Text) ? System.IO.Path.Combine(MainForm.AppPath, "fkopii.log") : textBoxLogFile.Text;
 			saveFileDialogLogFile.Filter = "ログファイル (*.log)|*.log|すべてのファイル (*.*)|*.*";
 			if(saveFileDialogLogFile.ShowDialog().Equals(DialogResult.OK))
 			{

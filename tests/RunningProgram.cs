@@ -27,7 +27,7 @@ namespace fkopii.Tests
             uiThread = new Thread(() => typeof(MainForm).Assembly.EntryPoint.Invoke(null, null));
             uiThread.SetApartmentState(ApartmentState.STA);
             uiThread.Start();
-            Form = WaitFor(() => Application.OpenForms.OfType<MainForm>().FirstOrDefault(f => f.IsHandleCreated));
+            Form = WaitFor(() => OpenForms().OfType<MainForm>().FirstOrDefault(f => f.IsHandleCreated));
             WaitFor(() => On(Form, () => Form.Visible));
         }
 
@@ -71,10 +71,25 @@ namespace fkopii.Tests
             Form.BeginInvoke(new Action(() => item.PerformClick()));
         }
 
+        // The open windows; the UI thread may change the list while it is read.
+        private static Form[] OpenForms()
+        {
+            while (true)
+            {
+                try
+                {
+                    return Application.OpenForms.Cast<Form>().ToArray();
+                }
+                catch (InvalidOperationException)
+                {
+                }
+            }
+        }
+
         // The open dialog of the given type (a message box is a Form whose type is MessageBoxForm).
         internal static Form Dialog(string typeName)
         {
-            var dialog = WaitFor(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == typeName && f.Visible));
+            var dialog = WaitFor(() => OpenForms().FirstOrDefault(f => f.GetType().Name == typeName && f.Visible));
             Thread.Sleep(500);
             return dialog;
         }
@@ -103,7 +118,7 @@ namespace fkopii.Tests
 
         internal static void WaitClosed(Form dialog)
         {
-            WaitFor(() => !Application.OpenForms.Cast<Form>().Contains(dialog));
+            WaitFor(() => !OpenForms().Contains(dialog));
         }
 
         internal string[] Messages()
