@@ -120,6 +120,9 @@ namespace fkopii
         /// </summary>
         private void MainForm_Load(object sender, EventArgs e)
         {
+            // Mono raises Load again when it recreates the window (ShowInTaskbar on restore from
+            // the tray); the form is set up only once.
+            if (Env != null) return;
             Env = new HWEnvFileControl();
 
             objectLock = new Object();
