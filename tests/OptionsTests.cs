@@ -22,7 +22,7 @@ namespace fkopii.Tests
             On(dialog, () => Field<NumericUpDown>(dialog, "numericUpDownLogLine").Value = 321);
             ClickButton(dialog, "buttonSetting");
             WaitClosed(dialog);
-            WaitFor(() => Settings().Contains("logcount = 321;"));
+            WaitFor(() => Setting("option.logcount") == "321");
 
             program.Click("toolStripMenuItemOptions");
             dialog = Dialog<OptionsForm>();
@@ -31,7 +31,7 @@ namespace fkopii.Tests
             ClickButton(dialog, "buttonCancel");
             WaitClosed(dialog);
             Assert.Equal("321", program.Form.Env.GetItem("option.logcount"));
-            Assert.Contains("logcount = 321;", Settings());
+            Assert.Equal("321", Setting("option.logcount"));
         }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using fkopii.Resources;
 using Xunit;
@@ -90,6 +91,41 @@ namespace fkopii.Tests
             program.WaitForRunEnd();
             Assert.Equal("destination", File.ReadAllText(Path.Combine(destination, "c1.txt")));
             Assert.Equal("source", File.ReadAllText(Path.Combine(destination, "c2.txt")));
+        }
+
+        [Fact]
+        public void PauseHoldsTheRunResumeFinishesItAndStopEndsIt()
+        {
+            var source = NewFolder();
+            for (var i = 0; i < 400; i++)
+            {
+                Write(Path.Combine(source, "f" + i + ".txt"), "file");
+            }
+            var destination = NewFolder();
+            var row = program.AddTask(source, destination);
+            Func<int> copied = () => Directory.GetFiles(destination).Length;
+
+            program.StartRun(row);
+            WaitFor(() => copied() > 0);
+            program.Click("toolStripMenuItemFuncPause");
+            WaitFor(() => program.Messages().Any(m => m.EndsWith(ResF.MSG_0D1)));
+            Thread.Sleep(300);
+            var held = copied();
+            Thread.Sleep(1000);
+            Assert.Equal(held, copied());
+            Assert.True(held < 400);
+            program.Click("toolStripMenuItemFuncPause");
+            program.WaitForRunEnd();
+            Assert.Equal(400, copied());
+
+            destination = NewFolder();
+            row = program.AddTask(source, destination);
+            program.StartRun(row);
+            WaitFor(() => copied() > 0);
+            program.Click("toolStripMenuItemStop");
+            Assert.Equal(ResF.MSG_0E1, AnswerMessageBox(DialogResult.OK));
+            program.WaitForRunEnd();
+            Assert.True(copied() < 400);
         }
     }
 }

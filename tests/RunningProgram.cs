@@ -133,6 +133,14 @@ namespace fkopii.Tests
             return File.ReadAllText(EnvFile);
         }
 
+        // A value of the settings file, read as the program reads it ("" when it is missing).
+        internal static string Setting(string key)
+        {
+            var env = new HWEnvFileControl();
+            env.GetEnvFile(EnvFile, true);
+            return env.ContainsKey(key) ? env.GetItem(key) : null;
+        }
+
         internal void Select(int row)
         {
             On(Form, () => { Tasks.Items[row].Selected = true; });
@@ -197,10 +205,19 @@ namespace fkopii.Tests
             }
         }
 
-        public void Dispose()
+        // Func > Exit; true when the program has ended.
+        internal bool Exit()
         {
             Click("toolStripMenuItemExit");
-            uiThread.Join(TimeSpan.FromSeconds(20));
+            return uiThread.Join(TimeSpan.FromSeconds(20));
+        }
+
+        public void Dispose()
+        {
+            if (uiThread.IsAlive)
+            {
+                Exit();
+            }
         }
     }
 }
