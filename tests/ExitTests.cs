@@ -12,11 +12,7 @@ namespace fkopii.Tests
         [Fact]
         public void ExitDuringARunAsksAndCancelKeepsItThenExitEndsWithTheSettingsSaved()
         {
-            var source = NewFolder();
-            for (var i = 0; i < 200; i++)
-            {
-                Write(Path.Combine(source, "f" + i + ".txt"), "file");
-            }
+            var source = FolderWithFiles(200);
             var destination = NewFolder();
             using (var program = new RunningProgram(null))
             {

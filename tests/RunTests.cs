@@ -96,11 +96,7 @@ namespace fkopii.Tests
         [Fact]
         public void PauseHoldsTheRunResumeFinishesItAndStopEndsIt()
         {
-            var source = NewFolder();
-            for (var i = 0; i < 400; i++)
-            {
-                Write(Path.Combine(source, "f" + i + ".txt"), "file");
-            }
+            var source = FolderWithFiles(400);
             var destination = NewFolder();
             var row = program.AddTask(source, destination);
             Func<int> copied = () => Directory.GetFiles(destination).Length;

@@ -195,6 +195,17 @@ namespace fkopii.Tests
             return path;
         }
 
+        // A new folder holding the given number of small files, for runs that last a while.
+        internal static string FolderWithFiles(int count)
+        {
+            var folder = NewFolder();
+            for (var i = 0; i < count; i++)
+            {
+                File.WriteAllText(Path.Combine(folder, "f" + i + ".txt"), "file");
+            }
+            return folder;
+        }
+
         internal static void Write(string path, string text, DateTime? lastWrite = null)
         {
             Directory.CreateDirectory(Path.GetDirectoryName(path));
