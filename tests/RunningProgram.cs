@@ -133,7 +133,7 @@ namespace fkopii.Tests
             return File.ReadAllText(EnvFile);
         }
 
-        // A value of the settings file, read as the program reads it ("" when it is missing).
+        // A value of the settings file, read as the program reads it (null when it is missing).
         internal static string Setting(string key)
         {
             var env = new HWEnvFileControl();
