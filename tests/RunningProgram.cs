@@ -29,6 +29,9 @@ namespace fkopii.Tests
             uiThread.Start();
             Form = WaitFor(() => OpenForms().OfType<MainForm>().FirstOrDefault(f => f.IsHandleCreated));
             WaitFor(() => On(Form, () => Form.Visible));
+            // Under Mono the window serves Invoke calls while MainForm_Load still runs; its last
+            // step starts the scheduler thread.
+            WaitFor(() => Field<Thread>(Form, "threadRunSch")?.IsAlive == true);
         }
 
         internal static T Field<T>(object owner, string name)
