@@ -83,7 +83,7 @@ namespace fkopii
 			}
 
 			checkBoxLogFile.Checked = GetEnvItem("option.logrecord").Equals("true");
-			textBoxLogFile.Text = GetEnvItem("option.logfilename");
+			textBoxLogFile.Text = GetEnvItem("option.logfilename", false);
 
 			checkBoxComparisonLog.Checked = GetEnvItem("option.accesslogrecord").Equals("true");
 
