@@ -111,8 +111,8 @@ namespace fkopii
             // Update is set even when the key does not exist.
             Update = true;
 
-            // A key has the form "block.key". SetEnvFile splits it at the first "."; a key without
-            // a "." makes IndexOf return -1 and the write fails.
+            // A key has the form "block.key". SetEnvFile splits it at the first "."; while a key
+            // without a "." is set, SetEnvFile writes nothing and returns false.
             var keyname2 = ConvWordsLR(keyName);
             if (sortedListItems.ContainsKey(keyname2))
             {
@@ -160,15 +160,15 @@ namespace fkopii
                     }
 
                     // UTF-8/Shift-JIS Read Files
-                    string? readData = null;
+                    string? readData = "";
                     // StreamReader also detects a BOM on its own and skips it, so the BOM never
                     // reaches the parser.
                     using (var fileReader = new StreamReader(fileName, (utf8chk ? Encoding.UTF8 : Encoding.GetEncoding("shift_jis"))))
                     {
                         if (!fileReader.EndOfStream)
                         {
-                            // An empty file leaves readData null and the Length access below then
-                            // throws, so GetEnvFile returns false for an empty file.
+                            // An empty file leaves readData empty, so it reads as a file with no
+                            // keys, as SetEnvFile writes an empty list.
                             readData = fileReader.ReadToEnd();
                         }
 
@@ -192,13 +192,18 @@ namespace fkopii
                     // same character is handed to the new step, so the first character of a name
                     // is not lost.
                     var nowStep = 0;        // Step number for the key and value being examined now
-                    // Comments after "#" are not recognized as such. Text outside the expected
-                    // tokens is skipped only because steps 2, 5 and 8 ignore anything that is not
-                    // their awaited character.
+                    // A "#" where a block or key name may start (steps 0, 3 and 8) begins a
+                    // comment that runs to the end of the line. Inside a value, "#" is kept.
                     for (var i = 0; i < readData.Length; i++)
                     {
                         // Store the value one by one
                         var readChar = readData.Substring(i, 1);
+
+                        if (readChar == "#" && (nowStep == 0 || nowStep == 3 || nowStep == 8))
+                        {
+                            while (i + 1 < readData.Length && readData[i + 1] != '\n') { i++; }
+                            continue;
+                        }
 
                         // `true` if reprocessing is necessary
                         var reCheck = false;
@@ -211,8 +216,8 @@ namespace fkopii
                             // Step 0: Skip until the first normal character of the block name
                             if (nowStep == 0)
                             {
-                                // Step 0 accepts any non-special character as the start of a block
-                                // name, including "#" or comment text.
+                                // Step 0 accepts any other non-special character as the start of
+                                // a block name.
                                 if (CheckString(readChar) == CheckStringCode.Normal) { nowStep++; reCheck = true; }
                             }
 
@@ -395,13 +400,15 @@ namespace fkopii
         //  Write an env file in the specified format
         public bool SetEnvFile(string fileName, bool overWrite)
         {
-            // Returns false when the file exists and overWrite is false, or when writing fails.
+            // Returns false when the file exists and overWrite is false, when a key has no block
+            // name, or when writing fails.
             var writeOk = false;
 
             try
             {
-                // Write if the file does not exist; overwrite if it will be overwritten anyway
-                if (!File.Exists(fileName) | overWrite)
+                // Write if the file does not exist; overwrite if it will be overwritten anyway.
+                // A key without a block name cannot be written, so the file is then left as it is.
+                if ((!File.Exists(fileName) | overWrite) && sortedListItems.Keys.All(key => key.IndexOf('.') >= 0))
                 {
                     // UTF-8 Write File
                     using (StreamWriter fileWriter = new(fileName, false, Encoding.UTF8))

@@ -31,7 +31,7 @@ namespace fkopii.Tests
         }
 
         [Fact]
-        public void StartRewritesTheHandedSettingsFileAndKeepsAnUnreadableOne()
+        public void StartRewritesTheHandedSettingsFileEvenAnEmptyOne()
         {
             var folder = NewFolder();
             var settings = Path.Combine(folder, "mine.env");
@@ -52,13 +52,14 @@ namespace fkopii.Tests
                 }
             }
 
-            var unreadable = Path.Combine(folder, "empty.env");
-            File.WriteAllText(unreadable, "");
-            using (var process = Start(unreadable))
+            var empty = Path.Combine(folder, "empty.env");
+            File.WriteAllText(empty, "");
+            using (var process = Start(empty))
             {
                 try
                 {
-                    WaitFor(() => File.Exists(unreadable + "_err"));
+                    WaitFor(() => ReadShared(empty).Contains("schcount = 0;"));
+                    Assert.False(File.Exists(empty + "_err"));
                 }
                 finally
                 {
