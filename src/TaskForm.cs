@@ -132,15 +132,14 @@ namespace fkopii
                 return;
             }
 
-            // Nested-folder rule: the shorter path must not occur inside the longer one, compared
-            // case-insensitively. Example: source "C:\Data" and destination "c:\data\backup" are
-            // rejected. The match is a plain substring test, so "C:\Data" also blocks "C:\Data2"
-            // and "D:\x\C:\Data" patterns alike.
+            // Nested-folder rule: the longer path must not lie in the folder that the shorter one
+            // names, compared case-insensitively. Example: source "C:\Data" and destination
+            // "c:\data\backup" are rejected, while "C:\Data2" is a sibling and is accepted.
             if (comboBoxSourceFolder.Text.Length <= comboBoxDestinationFolder.Text.Length)
             {
                 // Equal lengths land here, so identical source and destination folders are
                 // rejected too.
-                if (comboBoxDestinationFolder.Text.ToLower().Contains(comboBoxSourceFolder.Text.ToLower()))
+                if ((comboBoxDestinationFolder.Text.ToLower() + Path.DirectorySeparatorChar).StartsWith(comboBoxSourceFolder.Text.ToLower().TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar))
                 {
                     MessageBox.Show(ResF.ERR_109);
                     return;
@@ -148,7 +147,7 @@ namespace fkopii
             }
             else
             {
-                if (comboBoxSourceFolder.Text.ToLower().Contains(comboBoxDestinationFolder.Text.ToLower()))
+                if ((comboBoxSourceFolder.Text.ToLower() + Path.DirectorySeparatorChar).StartsWith(comboBoxDestinationFolder.Text.ToLower().TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar))
                 {
                     MessageBox.Show(ResF.ERR_109);
                     return;

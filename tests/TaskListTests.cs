@@ -35,7 +35,17 @@ namespace fkopii.Tests
             Assert.True(On(dialog, () => dialog.Visible));
             Assert.DoesNotContain(source, Settings());
 
-            On(dialog, () => Field<ComboBox>(dialog, "comboBoxSourceFolder").Text = source);
+            On(dialog, () =>
+            {
+                Field<ComboBox>(dialog, "comboBoxSourceFolder").Text = source;
+                Field<ComboBox>(dialog, "comboBoxDestinationFolder").Text = Directory.CreateDirectory(Path.Combine(source, "inner")).FullName;
+            });
+            ClickButton(dialog, "buttonOK");
+            Assert.Equal(ResF.ERR_109, AnswerMessageBox(DialogResult.OK));
+
+            // A sibling whose name only begins with the source's name is no nested folder.
+            destination = Directory.CreateDirectory(source + "2").FullName;
+            On(dialog, () => Field<ComboBox>(dialog, "comboBoxDestinationFolder").Text = destination);
             ClickButton(dialog, "buttonOK");
             WaitClosed(dialog);
 
