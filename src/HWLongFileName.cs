@@ -96,8 +96,8 @@ namespace fkopii
         // .File.Copy()
         public static void FileCopy(string sourceFileName, string destFileName, bool overwrite)
         {
-            // Errors are swallowed with no status returned. A copy that failed looks the same as
-            // one that succeeded.
+            // An error is passed on to the caller, so a copy that failed is not taken for one
+            // that succeeded.
             try
             {
                 if ((sourceFileName != null) && (destFileName != null))
@@ -151,14 +151,15 @@ namespace fkopii
             catch
             {
                 // If the second move fails, the file stays under its random temporary name.
-                return;
+                throw;
             }
         }
 
         // .File.Delete()
         public static void FileDelete(string? path)
         {
-            // Failures are ignored, including files that do not exist or are locked.
+            // A file that does not exist is no failure; other failures, such as a locked file,
+            // are passed on to the caller.
             try
             {
                 if (path != null)
@@ -179,7 +180,7 @@ namespace fkopii
             }
             catch
             {
-                return;
+                throw;
             }
         }
 
@@ -295,7 +296,7 @@ namespace fkopii
             }
             catch
             {
-                return;
+                throw;
             }
         }
 
@@ -312,13 +313,13 @@ namespace fkopii
 
                     // The second argument is the recursive flag of Directory.Delete. true removes
                     // all contents; false fails on a non-empty folder, and that failure is
-                    // ignored.
+                    // passed on to the caller, as every failure here is.
                     Directory.Delete(path, overwrite);
                 }
             }
             catch
             {
-                return;
+                throw;
             }
         }
     }

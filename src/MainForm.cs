@@ -2151,12 +2151,15 @@ namespace fkopii
                     {
                         if (kopiiItmesActive.SkipNew == true)
                         {
-                            // Without the 2-second tolerance, SkipNew leaves ResCode at None when
-                            // the destination is newer. The later checks can still flag size or
-                            // case differences in that case.
+                            // As with the 2-second tolerance, a newer destination is marked
+                            // Match, so it is left alone.
                             if (lA > lB)
                             {
                                 rec.ResCode = CompareRes.UpdateDate;
+                            }
+                            else
+                            {
+                                rec.ResCode = CompareRes.Match;
                             }
                         }
                         else

@@ -52,6 +52,30 @@ namespace fkopii.Tests
         }
     
         [Fact]
+        public void SkipNewCopiesANewerSourceOnlyAndACopyThatFailsIsReported()
+        {
+            var source = NewFolder();
+            var destination = NewFolder();
+            Write(Path.Combine(source, "older.txt"), "old", HourAgo);
+            Write(Path.Combine(destination, "older.txt"), "destination is newer");
+            Write(Path.Combine(source, "newer.txt"), "new");
+            Write(Path.Combine(destination, "newer.txt"), "destination is older", HourAgo);
+            Write(Path.Combine(source, "clash", "inner.txt"), "a folder where the destination has a file");
+            Write(Path.Combine(destination, "clash"), "clash");
+
+            program.Run(program.AddTask(source, destination, dialog =>
+            {
+                Field<CheckBox>(dialog, "checkBoxFat").Checked = false;
+                Field<CheckBox>(dialog, "checkBoxSkipNew").Checked = true;
+                Field<CheckBox>(dialog, "checkBoxActualDelete").Checked = false;
+            }));
+            Assert.Equal("destination is newer", File.ReadAllText(Path.Combine(destination, "older.txt")));
+            Assert.Equal("new", File.ReadAllText(Path.Combine(destination, "newer.txt")));
+            Assert.Contains(program.Messages(), m => m.EndsWith(ResF.MSG_054));
+            Assert.Contains(program.Messages(), m => m.EndsWith(ResF.MSG_052));
+        }
+
+        [Fact]
         public void CheckBeforeOverwriteAsksForEachFileUntilAllOk()
         {
             var source = NewFolder();
