@@ -1554,8 +1554,11 @@ namespace fkopii
                         this.HWQueueDeleteFileFolder = new HWQueue();
 
                         // blnExitCompare must be false before the workers start, or they would see
-                        // an empty queue and finish immediately.
+                        // an empty queue and finish immediately. The exit flags of the last run are
+                        // cleared too, so the wait below lasts until these workers have ended.
                         this.blnExitCompare = false;
+                        this.blnExitCopy = false;
+                        this.blnExitDelete = false;
 
                         this.HWQueueFolderCompare.Clear();
                         // The root pair seeds the breadth-first walk in CheckLv1.
@@ -1753,9 +1756,11 @@ namespace fkopii
             int ixB = -1;
             bool updA = true;
             bool updB = true;
-            string strA1 = null;
+            // strA1 and strB1 start as "" (not yet read), so a pause before the first read
+            // keeps the loop waiting instead of ending it.
+            string strA1 = "";
             string strA2 = null;
-            string strB1 = null;
+            string strB1 = "";
             string strB2 = null;
             bool boo = false;
             System.Windows.Forms.DialogResult rt;
@@ -2218,9 +2223,7 @@ namespace fkopii
             string excludedFile = null;
             string excludedFolder = null;
 
-            // The do/while repeats the body while paused. Work is done only in a pass where
-            // blnStopThread is false, so a pause during the pass makes it run once more after
-            // resume.
+            // The loop waits while paused, then does the work once and leaves.
             do
             {
                 if (blnEndProgram == true || blnEndRun == true)
@@ -2306,10 +2309,11 @@ namespace fkopii
                             CopyFolderReady(shwslTmp2.Keys[ix1].ToString(), sourceFolderName, destinationFolderName);
 						}
 					}
+					break;
 				}
 				Thread.Sleep(SLEEP_TIME);
 			}
-			while (blnStopThread == true);
+			while (true);
             
         }
 
@@ -2374,10 +2378,11 @@ namespace fkopii
                     {
                         queueMsgPlusDateTime(string.Format(Resources.ResF.MSG_0B2, folderName), folderName,null);
                     }
+                    break;
                 }
                 Thread.Sleep(SLEEP_TIME);
             }
-            while (blnStopThread == true);
+            while (true);
         }
 
         /// <summary>

@@ -146,6 +146,21 @@ namespace fkopii.Tests
             Assert.Equal(ResF.MSG_0E1, AnswerMessageBox(DialogResult.OK));
             program.WaitForRunEnd();
             Assert.True(copied() < 400);
+
+            // A pause taken while the run asks to delete a folder holds that delete until resume.
+            source = NewFolder();
+            destination = NewFolder();
+            Write(Path.Combine(source, "kept.txt"), "kept");
+            Write(Path.Combine(destination, "gone", "inner.txt"), "gone");
+            program.StartRun(program.AddTask(source, destination, dialog => Field<CheckBox>(dialog, "checkBoxCheckBeforeDelete").Checked = true));
+            var question = Dialog<MessageForm>();
+            program.Click("toolStripMenuItemFuncPause");
+            WaitFor(() => program.Messages().Any(m => m.EndsWith(ResF.MSG_0D1)));
+            ClickButton(question, "buttonOK");
+            WaitClosed(question);
+            program.Click("toolStripMenuItemFuncPause");
+            program.WaitForRunEnd();
+            Assert.False(Directory.Exists(Path.Combine(destination, "gone")));
         }
     }
 }
