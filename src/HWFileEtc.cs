@@ -15,13 +15,12 @@ namespace fkopii
         internal static string GetSaveFileName(string targetFileName)
         {
             // "original file name_yyyyMMdd-HHmmss.txt" format.
-            var renamedFileName = Path.GetDirectoryName(targetFileName) + @"\" +
+            var renamedFileName = Path.Combine(Path.GetDirectoryName(targetFileName),
                 Path.GetFileNameWithoutExtension(targetFileName) +
                 "_" + DateTime.Now.ToString("yyyyMMdd-HHmmss") +
-                Path.GetExtension(targetFileName);
+                Path.GetExtension(targetFileName));
             // The timestamp has one-second resolution, so two calls within the same second give
-            // the same name. A root path gets a doubled backslash, because GetDirectoryName
-            // returns "C:\\" and the code adds another.
+            // the same name. A bare file name stays in the current folder.
             return (renamedFileName);
         }
   }

@@ -32,10 +32,11 @@ namespace fkopii
             // get current process
             Process proc = Process.GetCurrentProcess();
 
-            // get the same name processes as the running process. If there are multiple processes, only the first one
+            // get the same name processes as the running process. If there are multiple processes, only the first one.
+            // A process whose module this user may not read (another user's, or elevated) is passed over.
             Process? proc2 = Process.GetProcessesByName(proc.ProcessName)
-                                   .Where(p => p.Id != proc.Id &&
-                                   p.MainModule.FileName.Equals(proc.MainModule.FileName))
+                                   .Where(p => { try { return p.Id != proc.Id &&
+                                   p.MainModule.FileName.Equals(proc.MainModule.FileName); } catch (System.ComponentModel.Win32Exception) { return false; } })
                                    .FirstOrDefault();
 
             // Get the window handles for the targeted processes

@@ -97,22 +97,21 @@ namespace fkopii
     }
 
     /// <summary>
-    /// The Items properties inherited by HWItems are separate from the private items and saveItems
-    /// instances. Push and Pop only copy between those two private instances, never to or from the
-    /// inherited properties.
+    /// Push copies the Items properties of this instance into the private saveItems instance, and
+    /// Pop copies them back.
     /// </summary>
     internal class HWItems : Items
     {
         /// <summary>
-        /// This is the working set copied by Push and restored by Pop.
+        /// This is the working set copied by Push and restored by Pop: this instance itself.
         /// </summary>
         private Items items;
         private Items saveItems;
 
         internal HWItems()
         {
-            // Both sets start out with the default values of Items.
-            items = new Items();
+            // The snapshot starts out with the default values of Items.
+            items = this;
             saveItems = new Items();
         }
 

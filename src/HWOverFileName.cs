@@ -35,11 +35,11 @@ namespace fkopii
         // Convert and return to normal file name
         public static string GetNoramlFileName(string overFileName)
         {
-            // Input shorter than 4 characters makes Substring throw.
-            if (overFileName.Substring(0, 4) == @"\\?\")
+            // StartsWith also takes input shorter than the prefix, such as "\\?\C:\".
+            if (overFileName.StartsWith(@"\\?\"))
             {
                 // \\?\UNC\ has been added to the network folder (folder whose path starts with \\).
-                if (overFileName.Substring(0, 8) == @"\\?\UNC\") { overFileName = @"\\" + overFileName.Substring(8); }
+                if (overFileName.StartsWith(@"\\?\UNC\")) { overFileName = @"\\" + overFileName.Substring(8); }
                 else { overFileName = overFileName.Substring(4); }
             }
             // This reverses GetOverFileName. Example: "\\?\UNC\srv\s" becomes "\\srv\s".

@@ -179,13 +179,15 @@ namespace fkopii
         private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             bool blnCannel = false;
+            bool blnPaused = false;
 
             if (blnRunCompare == true)
             {
-                // The run is paused while the confirmation dialog is open, then resumed. After OK,
-                // blnEndRun makes the workers break out.
+                // The run is paused while the confirmation dialog is open, then resumed, unless the
+                // user had paused it and cancels. After OK, blnEndRun makes the workers break out.
                 lock (objectLockStop)
                 {
+                    blnPaused = blnStopThread;
                     if (blnStopThread == false)
                     {
                         blnStopThread = !blnStopThread;
@@ -198,6 +200,7 @@ namespace fkopii
                         blnEndRun = true;
                     }
                     queueMsgPlusDateTime(Resources.ResF.MSG_0C1, null, null);
+                    blnPaused = false;
                 }
                 else
                 {
@@ -205,7 +208,7 @@ namespace fkopii
                 }
                 lock (objectLockStop)
                 {
-                    if (blnStopThread == true)
+                    if (blnStopThread == true && blnPaused == false)
                     {
                         blnStopThread = !blnStopThread;
                     }
@@ -308,11 +311,11 @@ namespace fkopii
                 HWItems cp = new HWItems();
                 if (tfSchSetForm.ShowSchSet(ref cp) == DialogResult.OK)
                     {
-                    // The count is incremented before the resize, so the new entry goes in the
-                    // last slot (count − 1).
+                    // The count is incremented only after the new entry is in its slot, so the
+                    // scheduler never reads past the array.
+                    Array.Resize(ref HWItemsData, intHWItemsDataIX + 1);
+                    HWItemsData[intHWItemsDataIX] = cp;
                     intHWItemsDataIX++;
-                    Array.Resize(ref HWItemsData, intHWItemsDataIX);
-                    HWItemsData[intHWItemsDataIX - 1] = cp;
                     SetHWItemsList();
                     HWItemsListToEnv(false);
                     if (Env.Update == true)
@@ -434,9 +437,12 @@ namespace fkopii
         {
             if (blnRunCompare == true)
             {
-                // Same pause, ask, resume pattern as closing. Cancel simply resumes the run.
+                // Same pause, ask, resume pattern as closing. Cancel resumes the run unless the
+                // user had paused it.
+                bool blnPaused;
                 lock (objectLockStop)
                 {
+                    blnPaused = blnStopThread;
                     if (blnStopThread == false)
                     {
                         blnStopThread = !blnStopThread;
@@ -449,10 +455,11 @@ namespace fkopii
                         blnEndRun = true;
                     }
                     queueMsgPlusDateTime(Resources.ResF.MSG_0E1, null, null);
+                    blnPaused = false;
                 }
                 lock (objectLockStop)
                 {
-                    if (blnStopThread == true)
+                    if (blnStopThread == true && blnPaused == false)
                     {
                         blnStopThread = !blnStopThread;
                     }
@@ -533,6 +540,7 @@ namespace fkopii
 
             OptionsForm ofOptionsForm = new OptionsForm();
             ofOptionsForm.ShowDialog(this);
+            ofOptionsForm.Dispose();
             if (Env.Update == true)
             {
                 Env.SetEnvFile(strEnvFileNameFull, true);
@@ -1294,9 +1302,13 @@ namespace fkopii
                 {
                     if (queueRun.Count > 0)
                     {
-                        // Only this thread dequeues. Producers lock objectLockQueueRun when they
+                        // Only this thread dequeues, under the lock that producers take when they
                         // enqueue.
-                        HWItems kpi = queueRun.Dequeue();
+                        HWItems kpi;
+                        lock (objectLockQueueRun)
+                        {
+                            kpi = queueRun.Dequeue();
+                        }
                         if (kpi != null)
                         {
                             CheckLv0(kpi);
