@@ -15,15 +15,15 @@ namespace fkopii
     internal static class HWCheckFile
     {
         // Functions used to check if a file is a target file
-        internal static bool CheckTargetFile(string fileName, string tartgetFileNames)
+        internal static bool CheckTargetFile(string fileName, string targetFileNames)
         {
             // Each value is a semicolon-separated list of wildcard patterns; a match on any one of
             // them returns true.
-            return MatchFiles(fileName, tartgetFileNames);
+            return MatchFiles(fileName, targetFileNames);
         }
-        internal static bool ExceptionCheckTargetFile(string fileName, string tartgetFileNames)
+        internal static bool ExceptionCheckTargetFile(string fileName, string targetFileNames)
         {
-            return MatchFiles(fileName, tartgetFileNames);
+            return MatchFiles(fileName, targetFileNames);
         }
         internal static bool ExceptionCheckTargetFolder(string folderName, string exceptionFoldersNames)
         {

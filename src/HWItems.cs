@@ -28,7 +28,7 @@ namespace fkopii
 
         // Name of the file to be targeted
         internal bool CheckTargetFileName { set; get; } = false;
-        internal string TagetFileNameValue { set; get; } = null;
+        internal string TargetFileNameValue { set; get; } = null;
 
         // Name of the file to be excluded
         internal bool CheckExcludedFileName { set; get; } = false;

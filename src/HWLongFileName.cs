@@ -236,7 +236,7 @@ namespace fkopii
                     {
                         // The prefix is removed so that callers and pattern matching see ordinary
                         // paths. A later call prefixes the path again if it is still too long.
-                        returnData[i] = HWOverFileName.GetNoramlFileName(returnData[i]);
+                        returnData[i] = HWOverFileName.GetNormalFileName(returnData[i]);
                     }
                 }
                 return (returnData);
@@ -268,7 +268,7 @@ namespace fkopii
                     // Replace the file name of each element obtained above and delete \\?\ at the beginning (return to normal) and finish processing
                     for (var i = 0; i < returnData.Length; i++)
                     {
-                        returnData[i] = HWOverFileName.GetNoramlFileName(returnData[i]);
+                        returnData[i] = HWOverFileName.GetNormalFileName(returnData[i]);
                     }
                 }
                 return (returnData);

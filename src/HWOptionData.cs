@@ -45,7 +45,7 @@ namespace fkopii
         internal const string ENV_OPTION_LOG_RECORD_FILE = "option.logrecord";           //Whether to record the result of copy operation to a file
         internal const string ENV_OPTION_LOG_RECORD_FILE_NAME = "option.logfilename";    //Log recording file name
         internal const string ENV_OPTION_LOG_RETENTION_DAYS = "option.loglife";          //how many days to keep logs (delete log files after specified days)
-        internal const string ENV_OPTION_COMPARISION_LOG = "option.accesslogrecord";     //Whether to record comparison log files
+        internal const string ENV_OPTION_COMPARISON_LOG = "option.accesslogrecord";     //Whether to record comparison log files
         internal const string ENV_OPTION_USE_TASK_TRY = "option.notifymode";             //Whether to notify the task try icon when the display hides (you cannot check the process with the app)
         internal const string ENV_OPTION_MIN_STARTUP = "option.min";                     //Whether to start from the beginning with the main form hidden
         internal const string ENV_OPTION_LANGUAGE = "option.language";                   //Whether to set the language setting uniformly ("English", "Japanese" or Empty (None)
@@ -72,12 +72,12 @@ namespace fkopii
         internal const string ENV_KPI_DESTINATION_FOLDER_PING = ".toping";               //Whether to perform PING on the copy destination folder
         internal const string ENV_KPI_CHECK_DESTINATION_FOLDER_DISK_NAME = ".checktodiskname";   //Whether to compare the copy destination folder with the "ID of disk"
         internal const string ENV_KPI_DESTINATION_FOLDER_DISK_NAME = ".todiskname";         //"Drive ID" value of the copy destination folder　
-        internal const string ENV_KPI_CEHCK_SUBFOLDERS = ".checksubfolder";              //Whether to check the contents of subfolders
-        internal const string ENV_KPI_CEHCK_TARGET_FILE_NAME = ".checktargetfilename";   //Whether to check the name of the target file by narrowing it down to the specified name
+        internal const string ENV_KPI_CHECK_SUBFOLDERS = ".checksubfolder";              //Whether to check the contents of subfolders
+        internal const string ENV_KPI_CHECK_TARGET_FILE_NAME = ".checktargetfilename";   //Whether to check the name of the target file by narrowing it down to the specified name
         internal const string ENV_KPI_TARGET_FILE_NAME_VALUE = ".targetfilename";        //Name of target file when narrowing down the contents specified above
-        internal const string ENV_KPI_CEHCK_EXCLUDED_FILE_NAME = ".checkexceptionfilename"; //Whether to check a file to be excluded
+        internal const string ENV_KPI_CHECK_EXCLUDED_FILE_NAME = ".checkexceptionfilename"; //Whether to check a file to be excluded
         internal const string ENV_KPI_EXCLUDED_FILE_NAME = ".exceptionfilename";         //Name of a file to be excluded
-        internal const string ENV_KPI_CEHCK_EXCLUDED_FOLDER_NAME = ".checkexceptionfoldername"; //Whether to check the contents of a folder to be excluded
+        internal const string ENV_KPI_CHECK_EXCLUDED_FOLDER_NAME = ".checkexceptionfoldername"; //Whether to check the contents of a folder to be excluded
         internal const string ENV_KPI_EXCLUDED_FOLDER_NAME = ".exceptionfoldername";      //Name of a folder to be excluded
         internal const string ENV_KPI_CREATE_DATE = ".comparecreatedate";                //Whether to compare created dates
         internal const string ENV_KPI_UPDATE_DATE = ".compareupdatedate";                //Whether to compare update dates

@@ -33,7 +33,7 @@ namespace fkopii
 
         // \\?\ Delete (return to normal)
         // Convert and return to normal file name
-        public static string GetNoramlFileName(string overFileName)
+        public static string GetNormalFileName(string overFileName)
         {
             // StartsWith also takes input shorter than the prefix, such as "\\?\C:\".
             if (overFileName.StartsWith(@"\\?\"))

@@ -21,7 +21,7 @@ namespace fkopii
         }
 
         // Create a file (or folder) list
-        private void CreateFileAndFolderList(string targetFileOrFolderName, CreateType ct, string? tagetFileName, string? exceptionFileName, string? exceptionFolderName)
+        private void CreateFileAndFolderList(string targetFileOrFolderName, CreateType ct, string? targetFileName, string? exceptionFileName, string? exceptionFolderName)
         {
             // The list is cleared only when there are results, so a missing or unreadable folder
             // leaves earlier entries in place.
@@ -64,7 +64,7 @@ namespace fkopii
                             {
                                 // The include filter is applied first, and the exclude filter only
                                 // to files that passed it.
-                                if (tagetFileName != null) { hit = HWCheckFile.CheckTargetFile(fileInfo.Name, tagetFileName); }
+                                if (targetFileName != null) { hit = HWCheckFile.CheckTargetFile(fileInfo.Name, targetFileName); }
                                 else { hit = true; }
 
                                 {

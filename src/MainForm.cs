@@ -18,7 +18,7 @@ namespace fkopii
         private bool blnStopThread;
         private bool blnRunCompare;
         private bool blnExitCompare;
-        private bool blnStopCehckSch;
+        private bool blnStopCheckSch;
         private bool checkLv1Lock;
         private int intHWItemsDataIX = -1;
         private string strEnvFileNameFull;
@@ -27,7 +27,7 @@ namespace fkopii
         private DateTime dateTimeCheckTeiki;
         private DateTime dateTimeCheckMainichi;
         private bool blnOne;
-        private HWItems kopiiItmesActive;
+        private HWItems kopiiItemsActive;
         private int intLogLine;
         private bool blnLogRecordFile;
         private bool blnRecAccess;
@@ -60,7 +60,7 @@ namespace fkopii
         private const int SLEEP_TIME_SHORT = 1;
         private const int QUEUE_DELAY = 15;
         internal static string AppPath { get { return System.IO.Path.GetDirectoryName(Application.ExecutablePath); } }
-        internal bool StopCheckSch { get => blnStopCehckSch; set => blnStopCehckSch = value; }
+        internal bool StopCheckSch { get => blnStopCheckSch; set => blnStopCheckSch = value; }
         #endregion
         #region 画面定義
         private System.ComponentModel.IContainer components;
@@ -178,7 +178,7 @@ namespace fkopii
         /// </summary>
         private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            bool blnCannel = false;
+            bool blnCancel = false;
             bool blnPaused = false;
 
             if (blnRunCompare == true)
@@ -204,7 +204,7 @@ namespace fkopii
                 }
                 else
                 {
-                    blnCannel = true;
+                    blnCancel = true;
                 }
                 lock (objectLockStop)
                 {
@@ -217,7 +217,7 @@ namespace fkopii
             // The first close only sets blnEndProgram and cancels. RunSch then stops the threads
             // and closes the form again, with blnExitThreadRunSch now true. A Windows shutdown or
             // Task Manager close is never cancelled.
-            if (blnExitThreadRunSch == false && blnCannel == false)
+            if (blnExitThreadRunSch == false && blnCancel == false)
             {
                 blnEndProgram = true;
                 if(e.CloseReason != CloseReason.WindowsShutDown && e.CloseReason != CloseReason.TaskManagerClosing)
@@ -226,7 +226,7 @@ namespace fkopii
                     e.Cancel = true;
                 }
             }
-            else if (blnCannel == true)
+            else if (blnCancel == true)
             {
                 if (e.CloseReason != CloseReason.WindowsShutDown && e.CloseReason != CloseReason.TaskManagerClosing)
                 {
@@ -560,7 +560,7 @@ namespace fkopii
 
             // Any setting change resumes scheduling. CalcSchTime runs only if auto-run is on and
             // one of its settings has changed.
-            blnStopCehckSch = false;
+            blnStopCheckSch = false;
         }
 
         /// <summary>
@@ -745,12 +745,12 @@ namespace fkopii
         }
         internal System.Windows.Forms.DialogResult MessageBoxOut(string title, string text1, string text2, CompareResInfo rei)
         {
-            SetMessegeBoxOutCall callSetMessegeBoxOutCall = new SetMessegeBoxOutCall(MessageBoxOutExec);
+            SetMessageBoxOutCall callSetMessageBoxOutCall = new SetMessageBoxOutCall(MessageBoxOutExec);
             // Marshals the dialog to the UI thread and blocks the calling worker until the user
             // answers.
-            return (DialogResult)Invoke(callSetMessegeBoxOutCall, new object[] { title, text1, text2, rei });
+            return (DialogResult)Invoke(callSetMessageBoxOutCall, new object[] { title, text1, text2, rei });
         }
-        private delegate DialogResult SetMessegeBoxOutCall(string title, string text1, string text2, CompareResInfo rei);
+        private delegate DialogResult SetMessageBoxOutCall(string title, string text1, string text2, CompareResInfo rei);
         internal System.Windows.Forms.DialogResult MessageBoxOutExec(string title, string text1, string text2, CompareResInfo rei)
         {
             DialogResult drRes;
@@ -949,7 +949,7 @@ namespace fkopii
                         HWItemsData[i].DestinationFolderDiskName = Env.GetItem(cps + ".todiskname");
                         HWItemsData[i].CheckSubfolders = (Env.GetItem(cps + ".checksubfolder") == "true") ? true : false;
                         HWItemsData[i].CheckTargetFileName = (Env.GetItem(cps + ".checktargetfilename") == "true") ? true : false;
-                        HWItemsData[i].TagetFileNameValue = Env.GetItem(cps + ".targetfilename");
+                        HWItemsData[i].TargetFileNameValue = Env.GetItem(cps + ".targetfilename");
                         HWItemsData[i].CheckExcludedFileName = (Env.GetItem(cps + ".checkexceptionfilename") == "true") ? true : false;
                         HWItemsData[i].ExcludedFileNameValue = Env.GetItem(cps + ".exceptionfilename");
                         HWItemsData[i].CheckExcludedFolderName = (Env.GetItem(cps + ".checkexceptionfoldername") == "true") ? true : false;
@@ -1114,7 +1114,7 @@ namespace fkopii
                     Env.SetItem(sch + ".todiskname", cp.DestinationFolderDiskName);
                     Env.SetItem(sch + ".checksubfolder", cp.CheckSubfolders == true ? "true" : "false");
                     Env.SetItem(sch + ".checktargetfilename", cp.CheckTargetFileName == true ? "true" : "false");
-                    Env.SetItem(sch + ".targetfilename", cp.TagetFileNameValue);
+                    Env.SetItem(sch + ".targetfilename", cp.TargetFileNameValue);
                     Env.SetItem(sch + ".checkexceptionfilename", cp.CheckExcludedFileName == true ? "true" : "false");
                     Env.SetItem(sch + ".exceptionfilename", cp.ExcludedFileNameValue);
                     Env.SetItem(sch + ".checkexceptionfoldername", cp.CheckExcludedFolderName == true ? "true" : "false");
@@ -1227,7 +1227,7 @@ namespace fkopii
                 // queued.
                 if (blnStopThread == false && queueRun.Count == 0)
                 {
-                    if (Env.GetItemLower("option.runauto") == "true" && blnStopCehckSch == false)
+                    if (Env.GetItemLower("option.runauto") == "true" && blnStopCheckSch == false)
                     {
                         blnRun = false;
                         long nowTick = DateTime.Now.Ticks;
@@ -1371,7 +1371,7 @@ namespace fkopii
         {
             string str1 = null;
             bool bol;
-            string strZAbtain = null;
+            string strFolderName = null;
             int iX = 0;
 
             queueMsgPlusDateTime(Resources.ResF.MSG_011, null, null);
@@ -1390,11 +1390,11 @@ namespace fkopii
                     {
                         using (Ping pPing = new Ping())
                         {
-                            strZAbtain = kpi.SourceFolderName;
-                            iX = strZAbtain.IndexOf(@"\", 2);
+                            strFolderName = kpi.SourceFolderName;
+                            iX = strFolderName.IndexOf(@"\", 2);
                             if (iX >= 0)
                             {
-                                str1 = strZAbtain.Substring(2, iX - 2);
+                                str1 = strFolderName.Substring(2, iX - 2);
                                 try
                                 {
                                     pPing.Send(str1);
@@ -1421,11 +1421,11 @@ namespace fkopii
                     {
                         using (Ping pPing = new Ping())
                         {
-                            strZAbtain = kpi.DestinationFolderName;
-                            iX = strZAbtain.IndexOf(@"\", 2);
+                            strFolderName = kpi.DestinationFolderName;
+                            iX = strFolderName.IndexOf(@"\", 2);
                             if (iX >= 0)
                             {
-                                str1 = strZAbtain.Substring(2, iX - 2);
+                                str1 = strFolderName.Substring(2, iX - 2);
                                 try
                                 {
                                     pPing.Send(str1);
@@ -1449,11 +1449,11 @@ namespace fkopii
             // blnRunCompare marks a run as active. The Run menu, the scheduler and the close
             // handler all check it.
             blnRunCompare = true;
-            this.kopiiItmesActive = kpi;
-            this.kopiiItmesActive.AllCopyOK = false;
-            this.kopiiItmesActive.AllDeleteOK = false;
-            this.kopiiItmesActive.AllCopyCancel = false;
-            this.kopiiItmesActive.AllDeleteCancel = false;
+            this.kopiiItemsActive = kpi;
+            this.kopiiItemsActive.AllCopyOK = false;
+            this.kopiiItemsActive.AllDeleteOK = false;
+            this.kopiiItemsActive.AllCopyCancel = false;
+            this.kopiiItemsActive.AllDeleteCancel = false;
             // The stop and end flags are cleared here, because a previous Stop leaves blnEndRun
             // set.
             lock (objectLockEndRun)
@@ -1468,22 +1468,22 @@ namespace fkopii
 
             // A trailing backslash is added so that paths built from this prefix and the folder
             // names join correctly.
-            strZAbtain = kopiiItmesActive.SourceFolderName.Trim();
-            if (strZAbtain.Substring(strZAbtain.Length - 1) != @"\")
+            strFolderName = kopiiItemsActive.SourceFolderName.Trim();
+            if (strFolderName.Substring(strFolderName.Length - 1) != @"\")
             {
-                strZAbtain = strZAbtain + @"\";
+                strFolderName = strFolderName + @"\";
             }
-            kopiiItmesActive.SourceFolderName = strZAbtain;
+            kopiiItemsActive.SourceFolderName = strFolderName;
 
-            strZAbtain = kopiiItmesActive.DestinationFolderName.Trim();
-            if (strZAbtain.Substring(strZAbtain.Length - 1) != @"\")
+            strFolderName = kopiiItemsActive.DestinationFolderName.Trim();
+            if (strFolderName.Substring(strFolderName.Length - 1) != @"\")
             {
-                strZAbtain = strZAbtain + @"\";
+                strFolderName = strFolderName + @"\";
             }
-            kopiiItmesActive.DestinationFolderName = strZAbtain;
+            kopiiItemsActive.DestinationFolderName = strFolderName;
             try
             {
-                bol = HWLongFileName.DirectoryExists(kopiiItmesActive.SourceFolderName);
+                bol = HWLongFileName.DirectoryExists(kopiiItemsActive.SourceFolderName);
             }
             catch
             {
@@ -1491,13 +1491,13 @@ namespace fkopii
             }
             if (bol == false)
             {
-                queueMsgPlusDateTime(string.Format(Resources.ResF.MSG_041, kopiiItmesActive.SourceFolderName), null, null);
+                queueMsgPlusDateTime(string.Format(Resources.ResF.MSG_041, kopiiItemsActive.SourceFolderName), null, null);
             }
             else
             {
                 try
                 {
-                    bol = HWLongFileName.DirectoryExists(kopiiItmesActive.DestinationFolderName);
+                    bol = HWLongFileName.DirectoryExists(kopiiItemsActive.DestinationFolderName);
                 }
                 catch
                 {
@@ -1505,24 +1505,24 @@ namespace fkopii
                 }
                 if (bol == false)
                 {
-                    queueMsgPlusDateTime(string.Format(Resources.ResF.MSG_042, kopiiItmesActive.DestinationFolderName), null, null);
+                    queueMsgPlusDateTime(string.Format(Resources.ResF.MSG_042, kopiiItemsActive.DestinationFolderName), null, null);
                 }
                 else
                 {
                     bool blnDiskNameOK = true;
-                    if (kopiiItmesActive.CheckSourceFolderDiskName == true)
+                    if (kopiiItemsActive.CheckSourceFolderDiskName == true)
                     {
                         // The volume label is checked only when the path starts with a letter. UNC
                         // paths skip this check even when it is enabled.
-                        if (System.Text.RegularExpressions.Regex.IsMatch(kopiiItmesActive.SourceFolderName.Substring(0, 1), "[A-Z]", System.Text.RegularExpressions.RegexOptions.IgnoreCase) == true)
+                        if (System.Text.RegularExpressions.Regex.IsMatch(kopiiItemsActive.SourceFolderName.Substring(0, 1), "[A-Z]", System.Text.RegularExpressions.RegexOptions.IgnoreCase) == true)
                         {
                             try
                             {
-                                System.IO.DriveInfo drv = new System.IO.DriveInfo(kopiiItmesActive.SourceFolderName.Substring(0, 1));
+                                System.IO.DriveInfo drv = new System.IO.DriveInfo(kopiiItemsActive.SourceFolderName.Substring(0, 1));
                                 str1 = drv.VolumeLabel;
                                 // The label must match exactly, including case. Any error reading
                                 // the drive counts as a mismatch and ends the run.
-                                bol = (kopiiItmesActive.SourceFolderDiskName == str1);
+                                bol = (kopiiItemsActive.SourceFolderDiskName == str1);
                             }
                             catch
                             {
@@ -1535,15 +1535,15 @@ namespace fkopii
                             }
                         }
                     }
-                    if (blnDiskNameOK == true && kopiiItmesActive.CheckDestinationFolderDiskName == true)
+                    if (blnDiskNameOK == true && kopiiItemsActive.CheckDestinationFolderDiskName == true)
                     {
-                        if (System.Text.RegularExpressions.Regex.IsMatch(kopiiItmesActive.DestinationFolderName.Substring(0, 1), "[A-Z]", System.Text.RegularExpressions.RegexOptions.IgnoreCase) == true)
+                        if (System.Text.RegularExpressions.Regex.IsMatch(kopiiItemsActive.DestinationFolderName.Substring(0, 1), "[A-Z]", System.Text.RegularExpressions.RegexOptions.IgnoreCase) == true)
                         {
                             try
                             {
-                                System.IO.DriveInfo drv = new System.IO.DriveInfo(kopiiItmesActive.DestinationFolderName.Substring(0, 1));
+                                System.IO.DriveInfo drv = new System.IO.DriveInfo(kopiiItemsActive.DestinationFolderName.Substring(0, 1));
                                 str1 = drv.VolumeLabel;
-                                bol = (kopiiItmesActive.DestinationFolderDiskName == str1);
+                                bol = (kopiiItemsActive.DestinationFolderDiskName == str1);
                             }
                             catch
                             {
@@ -1574,7 +1574,7 @@ namespace fkopii
 
                         this.HWQueueFolderCompare.Clear();
                         // The root pair seeds the breadth-first walk in CheckLv1.
-                        this.HWQueueFolderCompare.EnqueueFF(new HWQueue.QueDat(){ SourceFolder = kopiiItmesActive.SourceFolderName, DestinationFolder = kopiiItmesActive.DestinationFolderName, SubData = null});
+                        this.HWQueueFolderCompare.EnqueueFF(new HWQueue.QueDat(){ SourceFolder = kopiiItemsActive.SourceFolderName, DestinationFolder = kopiiItemsActive.DestinationFolderName, SubData = null});
                         this.threadCopy = new Thread(ExecCopy);
                         this.threadCopy.Start();
                         this.threadCopy.CurrentCulture = Thread.CurrentThread.CurrentCulture;
@@ -1607,7 +1607,7 @@ namespace fkopii
             SetTitleOut("fkopii", false);
             blnRunCompare = false;
             queueMsgPlusDateTime(Resources.ResF.MSG_045, null, null);
-            this.kopiiItmesActive = null;
+            this.kopiiItemsActive = null;
             if (HWQueueFolderCompare != null )
             {
                 HWQueueFolderCompare.Clear();
@@ -1671,14 +1671,14 @@ namespace fkopii
                             try
                             {
                                 //フォルダ指定状態確認
-                                blnFolderExists = HWLongFileName.DirectoryExists(kopiiItmesActive.SourceFolderName);  
-                                blnFolderExists &= HWLongFileName.DirectoryExists(kopiiItmesActive.DestinationFolderName); 
+                                blnFolderExists = HWLongFileName.DirectoryExists(kopiiItemsActive.SourceFolderName);  
+                                blnFolderExists &= HWLongFileName.DirectoryExists(kopiiItemsActive.DestinationFolderName); 
                                 if (blnFolderExists == true) //フォルダ指定存在確認後、ファイル・フォルダ数確認確認
                                 {
                                     // A root folder with no files and no subfolders is treated as
                                     // missing. This stops an empty or unmounted source from
                                     // causing every destination item to be deleted.
-                                    blnFolderExists &= (HWLongFileName.DirectoryGetDirectories(kopiiItmesActive.SourceFolderName).Length + HWLongFileName.DirectoryGetFiles(kopiiItmesActive.SourceFolderName).Length) > 0;
+                                    blnFolderExists &= (HWLongFileName.DirectoryGetDirectories(kopiiItemsActive.SourceFolderName).Length + HWLongFileName.DirectoryGetFiles(kopiiItemsActive.SourceFolderName).Length) > 0;
                                 }
                             }
                             catch
@@ -1687,7 +1687,7 @@ namespace fkopii
                             }
                             if (blnFolderExists == false)
                             {
-                                queueMsgPlusDateTime(string.Format(Resources.ResF.MSG_071, kopiiItmesActive.SourceFolderName, kopiiItmesActive.DestinationFolderName), null, null);
+                                queueMsgPlusDateTime(string.Format(Resources.ResF.MSG_071, kopiiItemsActive.SourceFolderName, kopiiItemsActive.DestinationFolderName), null, null);
                                 // Returning here leaves the rest of the folder queue unprocessed.
                                 // CheckLv0 then sets blnExitCompare, so the worker threads drain
                                 // what is already queued and exit.
@@ -1721,25 +1721,25 @@ namespace fkopii
             string targetFile = null;
             string excludedFile = null;
             string excludedFolder = null;
-            if (kopiiItmesActive.CheckTargetFileName == true)
+            if (kopiiItemsActive.CheckTargetFileName == true)
             {
-                targetFile = kopiiItmesActive.TagetFileNameValue;
+                targetFile = kopiiItemsActive.TargetFileNameValue;
             }
-            if (kopiiItmesActive.CheckExcludedFileName == true)
+            if (kopiiItemsActive.CheckExcludedFileName == true)
             {
-                excludedFile = kopiiItmesActive.ExcludedFileNameValue;
+                excludedFile = kopiiItemsActive.ExcludedFileNameValue;
             }
             // Both lists use the same target and excluded-name filters, so filtered-out files are
             // never copied or deleted.
             shwslSource.CreateFileList(sourceFolderName, targetFile, excludedFile);
             shwslDestination.CreateFileList(destinationFolderName, targetFile, excludedFile);
             CheckLv3(sourceFolderName, shwslSource, destinationFolderName, shwslDestination, CheckType.File );
-            if (kopiiItmesActive.CheckSubfolders == true)
+            if (kopiiItemsActive.CheckSubfolders == true)
             {
                 shwslSource.Clear();
-                if (kopiiItmesActive.CheckExcludedFolderName == true)
+                if (kopiiItemsActive.CheckExcludedFolderName == true)
                 {
-                    excludedFolder = kopiiItmesActive.ExcludedFolderNameValue;
+                    excludedFolder = kopiiItemsActive.ExcludedFolderNameValue;
                 }
                 // The folder lists are built only when CheckSubfolders is on. The file pass runs
                 // first.
@@ -1909,11 +1909,11 @@ namespace fkopii
                             rei = CompareFile(strA2, strB2);
                             if (rei.ResCode != CompareRes.Match)
                             {
-                                if (kopiiItmesActive.ActualCopy == false)
+                                if (kopiiItemsActive.ActualCopy == false)
                                 {
                                     queueMsgPlusDateTime(string.Format(Resources.ResF.MSG_091, strA2, strB2), strA2, strB2);
                                 }
-                                else if (kopiiItmesActive.AllowOverwrite == false)
+                                else if (kopiiItemsActive.AllowOverwrite == false)
                                 {
                                     queueMsgPlusDateTime(string.Format(Resources.ResF.MSG_092, strA2, strB2), strA2, strB2);
                                 }
@@ -1921,14 +1921,14 @@ namespace fkopii
                                 {
                                     // No prompt is shown when confirmation is off, or when the
                                     // user has already chosen yes to all in this run.
-                                    if (kopiiItmesActive.CheckBeforeOverwrite == false || kopiiItmesActive.AllCopyOK == true)
+                                    if (kopiiItemsActive.CheckBeforeOverwrite == false || kopiiItemsActive.AllCopyOK == true)
                                     {
                                         boo = true;
                                     }
                                     else
                                     {
                                         boo = false;
-                                        if (kopiiItmesActive.AllCopyCancel == false)
+                                        if (kopiiItemsActive.AllCopyCancel == false)
                                         {
                                             // Dialog results: Ignore means yes to all for this run
                                             // (AllCopyOK), OK means this file only, and Abort
@@ -1937,7 +1937,7 @@ namespace fkopii
                                             rt = MessageBoxOut(Resources.ResF.MSG_093, string.Format(Resources.ResF.MSG_094, strA2), string.Format(Resources.ResF.MSG_095, strB2), rei);
                                             if (rt == DialogResult.Ignore)
                                             {
-                                                kopiiItmesActive.AllCopyOK = true;
+                                                kopiiItemsActive.AllCopyOK = true;
                                                 boo = true;
                                             }
                                             else if (rt == DialogResult.OK)
@@ -1946,7 +1946,7 @@ namespace fkopii
                                             }
                                             else if (rt == DialogResult.Abort)
                                             {
-                                                kopiiItmesActive.AllCopyCancel = true;
+                                                kopiiItemsActive.AllCopyCancel = true;
                                             }
                                         }
                                     }
@@ -1961,7 +1961,7 @@ namespace fkopii
                         }
                         else if (blnAndUnmatch == true)
                         {
-                            if (kopiiItmesActive.CheckSubfolders == true)
+                            if (kopiiItemsActive.CheckSubfolders == true)
                             {
                                 HWQueueFolderCompare.EnqueueFF(new HWQueue.QueDat(){ SourceFolder = strA2, DestinationFolder = strB2, SubData = null });
                             }
@@ -1972,7 +1972,7 @@ namespace fkopii
                         else if (blnAddFile == true)
                         {
                             boo = false;
-                            if (kopiiItmesActive.ActualCopy == true)
+                            if (kopiiItemsActive.ActualCopy == true)
                             {
                                 boo = true;
                                 if (boo == true)
@@ -2002,11 +2002,11 @@ namespace fkopii
                         else if (blnDeleteFile == true)
                         {
                             boo = false;
-                            if (kopiiItmesActive.ActualDelete == true)
+                            if (kopiiItemsActive.ActualDelete == true)
                             {
-                                if (kopiiItmesActive.CheckBeforeDelete == true && kopiiItmesActive.AllDeleteOK == false)
+                                if (kopiiItemsActive.CheckBeforeDelete == true && kopiiItemsActive.AllDeleteOK == false)
                                 {
-                                    if (kopiiItmesActive.AllDeleteCancel == false)
+                                    if (kopiiItemsActive.AllDeleteCancel == false)
                                     {
                                         CompareResInfo reiNone;
                                         reiNone.FileInfo1 = "";
@@ -2015,7 +2015,7 @@ namespace fkopii
                                         rt = MessageBoxOut(Resources.ResF.MSG_097, string.Format(Resources.ResF.MSG_098, strB2), "", reiNone);
                                         if (rt == DialogResult.Ignore)
                                         {
-                                            kopiiItmesActive.AllDeleteOK = true;
+                                            kopiiItemsActive.AllDeleteOK = true;
                                             boo = true;
                                         }
                                         else if (rt == DialogResult.OK)
@@ -2024,7 +2024,7 @@ namespace fkopii
                                         }
                                         else if (rt == DialogResult.Abort)
                                         {
-                                            kopiiItmesActive.AllDeleteCancel = true;
+                                            kopiiItemsActive.AllDeleteCancel = true;
                                         }
                                     }
                                 }
@@ -2051,11 +2051,11 @@ namespace fkopii
                         else if (blnDeleteFolder == true)
                         {
                             boo = false;
-                            if (kopiiItmesActive.ActualDelete == true)
+                            if (kopiiItemsActive.ActualDelete == true)
                             {
-                                if (kopiiItmesActive.CheckBeforeDelete == true && kopiiItmesActive.AllDeleteOK == false)
+                                if (kopiiItemsActive.CheckBeforeDelete == true && kopiiItemsActive.AllDeleteOK == false)
                                 {
-                                    if (kopiiItmesActive.AllDeleteCancel == false)
+                                    if (kopiiItemsActive.AllDeleteCancel == false)
                                     {
                                         CompareResInfo reiNone;
                                         reiNone.FileInfo1 = "";
@@ -2064,7 +2064,7 @@ namespace fkopii
                                         rt = MessageBoxOut(Resources.ResF.MSG_09A, string.Format(Resources.ResF.MSG_09B, strB2), "", reiNone);
                                         if (rt == DialogResult.Ignore)
                                         {
-                                            kopiiItmesActive.AllDeleteOK = true;
+                                            kopiiItemsActive.AllDeleteOK = true;
                                             boo = true;
                                         }
                                         else if (rt == DialogResult.OK)
@@ -2073,7 +2073,7 @@ namespace fkopii
                                         }
                                         else if (rt == DialogResult.Abort)
                                         {
-                                            kopiiItmesActive.AllDeleteCancel = true;
+                                            kopiiItemsActive.AllDeleteCancel = true;
                                         }
                                     }
                                 }
@@ -2118,7 +2118,7 @@ namespace fkopii
             rec.FileInfo1 = "";
             rec.FileInfo2 = "";
             rec.ResCode = CompareRes.None;
-            if (kopiiItmesActive.DetailedMessage == true)
+            if (kopiiItemsActive.DetailedMessage == true)
             {
                 rec.FileInfo1 = string.Format(Resources.ResF.MSG_121, finfoA.CreationTime.ToString("yyyy/MM/dd HH:mm:ss"), finfoA.LastWriteTime.ToString("yyyy/MM/dd HH:mm:ss"), finfoA.Length.ToString("###,###,###,##0"));
                 rec.FileInfo2 = string.Format(Resources.ResF.MSG_122, finfoB.CreationTime.ToString("yyyy/MM/dd HH:mm:ss"), finfoB.LastWriteTime.ToString("yyyy/MM/dd HH:mm:ss"), finfoB.Length.ToString("###,###,###,##0"));
@@ -2126,9 +2126,9 @@ namespace fkopii
             }
             // The update-date check runs first. Its result stops the creation-date, size and
             // name-case checks, so only one reason is reported per file.
-            if (kopiiItmesActive.UpdateDate == true)
+            if (kopiiItemsActive.UpdateDate == true)
             {
-                if (kopiiItmesActive.Fat == true)
+                if (kopiiItemsActive.Fat == true)
                 {
                     // Ticks divided by 10,000,000 gives whole seconds, so differences below one
                     // second are ignored. For example, 12:00:00.4 and 12:00:00.9 compare as equal.
@@ -2143,7 +2143,7 @@ namespace fkopii
                     {
                         // With SkipNew, a mismatch is reported only when the source is newer by
                         // more than 2 s. A newer destination is marked Match, so it is left alone.
-                        if (kopiiItmesActive.SkipNew == true)
+                        if (kopiiItemsActive.SkipNew == true)
                         {
                             if (lA - 2 > lB)
                             {
@@ -2166,7 +2166,7 @@ namespace fkopii
                     lB = finfoB.LastWriteTime.Ticks / 10000000;
                     if (lA != lB)
                     {
-                        if (kopiiItmesActive.SkipNew == true)
+                        if (kopiiItemsActive.SkipNew == true)
                         {
                             // As with the 2-second tolerance, a newer destination is marked
                             // Match, so it is left alone.
@@ -2188,7 +2188,7 @@ namespace fkopii
             }
             if (rec.ResCode == CompareRes.None)
             {
-                if (kopiiItmesActive.CreatedDate == true)
+                if (kopiiItemsActive.CreatedDate == true)
                 {
                     lA = finfoA.CreationTime.Ticks / 10000000;
                     lB = finfoB.CreationTime.Ticks / 10000000;
@@ -2199,11 +2199,11 @@ namespace fkopii
                 }
                 if (rec.ResCode == CompareRes.None)
                 {
-                    if (kopiiItmesActive.FileSize == true && finfoA.Length != finfoB.Length)
+                    if (kopiiItemsActive.FileSize == true && finfoA.Length != finfoB.Length)
                     {
                         rec.ResCode = CompareRes.Size;
                     }
-                    else if (kopiiItmesActive.FileNameCase == true && finfoA.Name != finfoB.Name)
+                    else if (kopiiItemsActive.FileNameCase == true && finfoA.Name != finfoB.Name)
                     {
                         // Name is compared case-sensitively. The merge walk has already paired the
                         // files case-insensitively, so this catches a case-only rename.
@@ -2244,7 +2244,7 @@ namespace fkopii
                 }
                 if (blnStopThread == false)
                 {
-                    if (kopiiItmesActive.ActualCopy == true)
+                    if (kopiiItemsActive.ActualCopy == true)
                     {
                         // The directory entry ("d") is queued before its files ("f"). Because
                         // ExecCopy takes items in order, the folder exists before files are copied
@@ -2257,13 +2257,13 @@ namespace fkopii
                         queueMsgPlusDateTime(string.Format(Resources.ResF.MSG_0A1, ChangePath(folderName, sourceFolderName, destinationFolderName)), destinations, null);
                     }
                     shwslTmp1.Clear();
-                    if (kopiiItmesActive.CheckTargetFileName == true)
+                    if (kopiiItemsActive.CheckTargetFileName == true)
                     {
-                        targetFile = kopiiItmesActive.TagetFileNameValue;
+                        targetFile = kopiiItemsActive.TargetFileNameValue;
                     }
-                    if (kopiiItmesActive.CheckExcludedFileName == true)
+                    if (kopiiItemsActive.CheckExcludedFileName == true)
                     {
-                        excludedFile = kopiiItmesActive.ExcludedFileNameValue;
+                        excludedFile = kopiiItemsActive.ExcludedFileNameValue;
                     }
 					shwslTmp1.CreateFileList(folderName, targetFile, excludedFile);
                     if (shwslTmp1.Count > 0)
@@ -2278,7 +2278,7 @@ namespace fkopii
                             {
                                 SetStatusOut(string.Format(Resources.ResF.MSG_0A2, shwslTmp1.Keys[ix1].ToString(), ChangePath(shwslTmp1.Keys[ix1].ToString(), sourceFolderName, destinationFolderName)));
                             }
-							if (kopiiItmesActive.ActualCopy == true)
+							if (kopiiItemsActive.ActualCopy == true)
                             {
                                 HWQueueCopyFileFolder.EnqueueFF(new HWQueue.QueDat(){ SourceFolder = shwslTmp1.Keys[ix1].ToString(), DestinationFolder = ChangePath(shwslTmp1.Keys[ix1].ToString(), sourceFolderName, destinationFolderName), SubData = "f" });
                             }
@@ -2295,12 +2295,12 @@ namespace fkopii
                     catch
                     {
                     }
-                    if (kopiiItmesActive.CheckSubfolders == true)
+                    if (kopiiItemsActive.CheckSubfolders == true)
                     {
                         shwslTmp2.Clear();
-                        if (kopiiItmesActive.CheckExcludedFolderName == true)
+                        if (kopiiItemsActive.CheckExcludedFolderName == true)
                         {
-                            excludedFolder = kopiiItmesActive.ExcludedFolderNameValue;
+                            excludedFolder = kopiiItemsActive.ExcludedFolderNameValue;
                         }
                         shwslTmp2.CreateFolderList(folderName, excludedFolder);
                     }                    
@@ -2351,7 +2351,7 @@ namespace fkopii
                     {
                         for (int ix1 = 0; ix1 < shwslTmp1.Count; ix1++)
                         {
-                            if (kopiiItmesActive.ActualDelete == true)
+                            if (kopiiItemsActive.ActualDelete == true)
                             {
                                 HWQueueDeleteFileFolder.EnqueueFF(new HWQueue.QueDat() { SourceFolder = shwslTmp1.Keys[ix1].ToString(), DestinationFolder = shwslTmp1.Keys[ix1].ToString(), SubData = "f" });
                             }
@@ -2379,7 +2379,7 @@ namespace fkopii
                             DeleteFolderReady(shwslTmp2.Keys[ix1].ToString());
                         }
                     }
-                    if (kopiiItmesActive.ActualDelete == true)
+                    if (kopiiItemsActive.ActualDelete == true)
                     {
                         // The directory delete is recursive, so anything still inside, such as
                         // items filtered out or failed deletes, is removed together with the

@@ -48,10 +48,10 @@ namespace fkopii
 			this.numericUpDownLogLine = new System.Windows.Forms.NumericUpDown();
 			this.labelLogLine = new System.Windows.Forms.Label();
 			this.groupBoxMovement = new System.Windows.Forms.GroupBox();
-			this.checkBoxMinumizeAfterStartup = new System.Windows.Forms.CheckBox();
+			this.checkBoxMinimizeAfterStartup = new System.Windows.Forms.CheckBox();
 			this.checkBoxUseTaskTray = new System.Windows.Forms.CheckBox();
 			this.groupBoxLanguage = new System.Windows.Forms.GroupBox();
-			this.comboBoxLnaguage = new System.Windows.Forms.ComboBox();
+			this.comboBoxLanguage = new System.Windows.Forms.ComboBox();
 			this.buttonSetting = new System.Windows.Forms.Button();
 			this.buttonCancel = new System.Windows.Forms.Button();
 			this.toolTipOption = new System.Windows.Forms.ToolTip(this.components);
@@ -248,7 +248,7 @@ namespace fkopii
 			// 
 			// groupBoxMovement
 			// 
-			this.groupBoxMovement.Controls.Add(this.checkBoxMinumizeAfterStartup);
+			this.groupBoxMovement.Controls.Add(this.checkBoxMinimizeAfterStartup);
 			this.groupBoxMovement.Controls.Add(this.checkBoxUseTaskTray);
 			this.groupBoxMovement.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			resources.ApplyResources(this.groupBoxMovement, "groupBoxMovement");
@@ -256,12 +256,12 @@ namespace fkopii
 			this.groupBoxMovement.TabStop = false;
 			this.groupBoxMovement.Enter += new System.EventHandler(this.groupBoxMovement_Enter);
 			// 
-			// checkBoxMinumizeAfterStartup
+			// checkBoxMinimizeAfterStartup
 			// 
-			resources.ApplyResources(this.checkBoxMinumizeAfterStartup, "checkBoxMinumizeAfterStartup");
-			this.checkBoxMinumizeAfterStartup.Name = "checkBoxMinumizeAfterStartup";
-			this.checkBoxMinumizeAfterStartup.UseVisualStyleBackColor = true;
-			this.checkBoxMinumizeAfterStartup.CheckedChanged += new System.EventHandler(this.All_CheckedChanged);
+			resources.ApplyResources(this.checkBoxMinimizeAfterStartup, "checkBoxMinimizeAfterStartup");
+			this.checkBoxMinimizeAfterStartup.Name = "checkBoxMinimizeAfterStartup";
+			this.checkBoxMinimizeAfterStartup.UseVisualStyleBackColor = true;
+			this.checkBoxMinimizeAfterStartup.CheckedChanged += new System.EventHandler(this.All_CheckedChanged);
 			// 
 			// checkBoxUseTaskTray
 			// 
@@ -272,17 +272,17 @@ namespace fkopii
 			// 
 			// groupBoxLanguage
 			// 
-			this.groupBoxLanguage.Controls.Add(this.comboBoxLnaguage);
+			this.groupBoxLanguage.Controls.Add(this.comboBoxLanguage);
 			this.groupBoxLanguage.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			resources.ApplyResources(this.groupBoxLanguage, "groupBoxLanguage");
 			this.groupBoxLanguage.Name = "groupBoxLanguage";
 			this.groupBoxLanguage.TabStop = false;
 			// 
-			// comboBoxLnaguage
+			// comboBoxLanguage
 			// 
-			resources.ApplyResources(this.comboBoxLnaguage, "comboBoxLnaguage");
-			this.comboBoxLnaguage.FormattingEnabled = true;
-			this.comboBoxLnaguage.Name = "comboBoxLnaguage";
+			resources.ApplyResources(this.comboBoxLanguage, "comboBoxLanguage");
+			this.comboBoxLanguage.FormattingEnabled = true;
+			this.comboBoxLanguage.Name = "comboBoxLanguage";
 			// 
 			// buttonSetting
 			// 
@@ -354,10 +354,10 @@ namespace fkopii
 		private System.Windows.Forms.Label labelLogLine;
 		private System.Windows.Forms.NumericUpDown numericUpDownLogRetentionDays;
 		private System.Windows.Forms.GroupBox groupBoxMovement;
-		private System.Windows.Forms.CheckBox checkBoxMinumizeAfterStartup;
+		private System.Windows.Forms.CheckBox checkBoxMinimizeAfterStartup;
 		private System.Windows.Forms.CheckBox checkBoxUseTaskTray;
 		private System.Windows.Forms.GroupBox groupBoxLanguage;
-		private System.Windows.Forms.ComboBox comboBoxLnaguage;
+		private System.Windows.Forms.ComboBox comboBoxLanguage;
 		private System.Windows.Forms.Button buttonSetting;
 		private System.Windows.Forms.Button buttonCancel;
 		private System.Windows.Forms.ToolTip toolTipOption;

@@ -98,13 +98,13 @@ namespace fkopii
 			}
 
 			checkBoxUseTaskTray.Checked = GetEnvItem("option.notifymode").Equals("true");
-			checkBoxMinumizeAfterStartup.Checked = GetEnvItem("option.min").Equals("true");
+			checkBoxMinimizeAfterStartup.Checked = GetEnvItem("option.min").Equals("true");
 
-			comboBoxLnaguage.Items.Clear();
-			comboBoxLnaguage.Items.Add(CultureInfo.CurrentCulture.TextInfo.ToTitleCase("english"));
-			comboBoxLnaguage.Items.Add(CultureInfo.CurrentCulture.TextInfo.ToTitleCase("japanese"));
+			comboBoxLanguage.Items.Clear();
+			comboBoxLanguage.Items.Add(CultureInfo.CurrentCulture.TextInfo.ToTitleCase("english"));
+			comboBoxLanguage.Items.Add(CultureInfo.CurrentCulture.TextInfo.ToTitleCase("japanese"));
 			// Any language other than "japanese" selects English (index 0).
-			comboBoxLnaguage.SelectedIndex = GetEnvItem("option.language").Equals("japanese") ? 1 : 0;
+			comboBoxLanguage.SelectedIndex = GetEnvItem("option.language").Equals("japanese") ? 1 : 0;
 
 			// Setting Checked raises CheckedChanged only when the value changes. This call sets
 			// the enabled states in every case.
@@ -204,10 +204,10 @@ namespace fkopii
 			SetEnvItem("option.loglife", life.ToString());
 
 			SetEnvItem("option.notifymode", checkBoxUseTaskTray.Checked ? "true" : "false");
-			SetEnvItem("option.min", checkBoxMinumizeAfterStartup.Checked ? "true" : "false");
+			SetEnvItem("option.min", checkBoxMinimizeAfterStartup.Checked ? "true" : "false");
 
 			// Index 0 is English, matching the order in which Load adds the items.
-			SetEnvItem("option.language", comboBoxLnaguage.SelectedIndex == 0 ? "english" : "japanese");
+			SetEnvItem("option.language", comboBoxLanguage.SelectedIndex == 0 ? "english" : "japanese");
 		}
 
 		private void buttonCancel_Click(object sender, EventArgs e)

@@ -191,7 +191,7 @@ namespace fkopii
             jobitemsSet.DestinationFolderDiskName = textBoxDestinationFolderCheckDiskName.Text;
             jobitemsSet.CheckSubfolders = checkBoxCheckSubfolders.Checked;
             jobitemsSet.CheckTargetFileName = checkBoxTargetFileName.Checked;
-            jobitemsSet.TagetFileNameValue = textBoxTargetFileName.Text;
+            jobitemsSet.TargetFileNameValue = textBoxTargetFileName.Text;
             jobitemsSet.CheckExcludedFileName = checkBoxExcludedFileName.Checked;
             jobitemsSet.ExcludedFileNameValue = textBoxExcludedFileName.Text;
             jobitemsSet.CheckExcludedFolderName = checkBoxExcludedFoldersName.Checked;
@@ -248,7 +248,7 @@ namespace fkopii
             checkBoxCheckSubfolders.Checked = jobitemsSet.CheckSubfolders;
             checkBoxTargetFileName.Checked = jobitemsSet.CheckTargetFileName;
             textBoxTargetFileName.Enabled = checkBoxTargetFileName.Checked;
-            textBoxTargetFileName.Text = jobitemsSet.TagetFileNameValue;
+            textBoxTargetFileName.Text = jobitemsSet.TargetFileNameValue;
             checkBoxExcludedFileName.Checked = jobitemsSet.CheckExcludedFileName;
             textBoxExcludedFileName.Enabled = checkBoxExcludedFileName.Checked;
             textBoxExcludedFileName.Text = jobitemsSet.ExcludedFileNameValue;
