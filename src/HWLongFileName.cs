@@ -301,7 +301,7 @@ namespace fkopii
         }
 
         // .Directory.Delete()
-        public static void DirectoryDelete(string? path, bool overwrite)
+        public static void DirectoryDelete(string? path, bool recursive)
         {
             try
             {
@@ -314,7 +314,7 @@ namespace fkopii
                     // The second argument is the recursive flag of Directory.Delete. true removes
                     // all contents; false fails on a non-empty folder, and that failure is
                     // passed on to the caller, as every failure here is.
-                    Directory.Delete(path, overwrite);
+                    Directory.Delete(path, recursive);
                 }
             }
             catch

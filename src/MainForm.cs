@@ -38,7 +38,7 @@ namespace fkopii
         private object objectLockStop;
         private object objectLockEndRun;
         private object objectLockQueueRun;
-        private List<HWMessageQueueData> arrayListLS;
+        private List<HWMessageQueueData> listBoxSubData;
         internal const string KOPII_STATUS_RUN = "処理中";
         internal const string KOPII_STATUS_WAIT = "";        
         private Thread threadMessageOut;
@@ -400,16 +400,16 @@ namespace fkopii
         /// </summary>
         private void toolStripMenuItemFuncPause_Click(object sender, EventArgs e)
         {
-            bool boo = false;
+            bool blnPaused = false;
             if (blnRunCompare == true)
             {
                 lock (objectLockStop)
                 {
                     // Toggles the pause and keeps the new state. The message and the menu icon
                     // follow that state.
-                    boo = blnStopThread = !blnStopThread;
+                    blnPaused = blnStopThread = !blnStopThread;
                 }
-                if (boo == true)
+                if (blnPaused == true)
                 {
                     HWMessageQueueData mpd;
                     mpd.Message = MessagePlusDateTime(Resources.ResF.MSG_0D1);
@@ -617,13 +617,13 @@ namespace fkopii
             string strtmp = null;
             HWMessageQueueData mpd = new HWMessageQueueData();
 
-            // The index is checked against arrayListLS, so a selection that no longer has stored
+            // The index is checked against listBoxSubData, so a selection that no longer has stored
             // data does nothing.
-            if (listBoxSub.SelectedIndex < 0 || listBoxSub.SelectedIndex >= arrayListLS.Count)
+            if (listBoxSub.SelectedIndex < 0 || listBoxSub.SelectedIndex >= listBoxSubData.Count)
             {
                 return;
             }
-            mpd = arrayListLS[listBoxSub.SelectedIndex];
+            mpd = listBoxSubData[listBoxSub.SelectedIndex];
 
             // The first file name that still exists is shown selected in Explorer. If neither
             // exists, nothing happens.
@@ -707,13 +707,13 @@ namespace fkopii
             mpd.Message = (mpd.Message != null) ? mpd.Message : "";
             listBoxSub.BeginUpdate();
             listBoxSub.Items.Add(mpd.Message);
-            arrayListLS.Add(mpd);
-            // The list box and arrayListLS are trimmed together. They must stay index-aligned,
+            listBoxSubData.Add(mpd);
+            // The list box and listBoxSubData are trimmed together. They must stay index-aligned,
             // because a double-click looks up the file names by list index.
             while (listBoxSub.Items.Count > intLogLine )
             {
                 listBoxSub.Items.RemoveAt(0);
-                arrayListLS.RemoveAt(0);
+                listBoxSubData.RemoveAt(0);
             }
             listBoxSub.TopIndex = listBoxSub.Items.Count - 1;
             listBoxSub.SelectedIndex = listBoxSub.Items.Count - 1 ;
@@ -877,7 +877,7 @@ namespace fkopii
             HWMessageQueueMsg = new HWMessageQueue();
             // This value is only the initial capacity of the queue.
             queueRun = new Queue<HWItems>(SLEEP_TIME);
-            arrayListLS = new List<HWMessageQueueData>();
+            listBoxSubData = new List<HWMessageQueueData>();
             
             strEnvFileNameFull = System.IO.Path.Combine(AppPath,"fkopii.env");
 
@@ -1774,11 +1774,11 @@ namespace fkopii
             string strA2 = null;
             string strB1 = "";
             string strB2 = null;
-            bool boo = false;
+            bool blnExecute = false;
             System.Windows.Forms.DialogResult rt;
 
-            bool blnOrAll = false;
-            bool blnAndUnmatch = false;
+            bool blnBothFiles = false;
+            bool blnBothFolders = false;
             bool blnAddFile = false;
             bool blnDeleteFile = false;
             bool blnAddFolder = false;
@@ -1853,8 +1853,8 @@ namespace fkopii
                                 SetStatusOut(string.Format(Resources.ResF.MSG_082, strA2, strB2));
                             }
                         }
-                        blnOrAll = false;
-                        blnAndUnmatch = false;
+                        blnBothFiles = false;
+                        blnBothFolders = false;
                         blnAddFile = false;
                         blnDeleteFile = false;
                         blnAddFolder = false;
@@ -1880,13 +1880,13 @@ namespace fkopii
                         else if (strA1.Equals(strB1) && ct == CheckType.File)
                         {
                             // A file present on both sides goes to CompareFile. A folder present
-                            // on both sides (blnAndUnmatch) is queued for its own comparison pass
+                            // on both sides (blnBothFolders) is queued for its own comparison pass
                             // instead.
-                            blnOrAll = true;
+                            blnBothFiles = true;
                         }
                         else if (strA1.Equals(strB1) && ct != CheckType.File)
                         {
-                            blnAndUnmatch = true;
+                            blnBothFolders = true;
                         }
                         else if (strA1.CompareTo(strB1) < 0 && ct == CheckType.File)
                         {
@@ -1904,7 +1904,7 @@ namespace fkopii
                         {
                             blnDeleteFolder = true;
                         }
-                        if (blnOrAll == true)
+                        if (blnBothFiles == true)
                         {
                             rei = CompareFile(strA2, strB2);
                             if (rei.ResCode != CompareRes.Match)
@@ -1923,11 +1923,11 @@ namespace fkopii
                                     // user has already chosen yes to all in this run.
                                     if (kopiiItemsActive.CheckBeforeOverwrite == false || kopiiItemsActive.AllCopyOK == true)
                                     {
-                                        boo = true;
+                                        blnExecute = true;
                                     }
                                     else
                                     {
-                                        boo = false;
+                                        blnExecute = false;
                                         if (kopiiItemsActive.AllCopyCancel == false)
                                         {
                                             // Dialog results: Ignore means yes to all for this run
@@ -1938,11 +1938,11 @@ namespace fkopii
                                             if (rt == DialogResult.Ignore)
                                             {
                                                 kopiiItemsActive.AllCopyOK = true;
-                                                boo = true;
+                                                blnExecute = true;
                                             }
                                             else if (rt == DialogResult.OK)
                                             {
-                                                boo = true;
+                                                blnExecute = true;
                                             }
                                             else if (rt == DialogResult.Abort)
                                             {
@@ -1950,7 +1950,7 @@ namespace fkopii
                                             }
                                         }
                                     }
-                                    if (boo == true)
+                                    if (blnExecute == true)
                                     {
                                         HWQueueCopyFileFolder.EnqueueFF(new HWQueue.QueDat(){ SourceFolder = strA2, DestinationFolder = strB2, SubData = "f" });
                                     }
@@ -1959,7 +1959,7 @@ namespace fkopii
                             updA = true;
                             updB = true;
                         }
-                        else if (blnAndUnmatch == true)
+                        else if (blnBothFolders == true)
                         {
                             if (kopiiItemsActive.CheckSubfolders == true)
                             {
@@ -1971,11 +1971,11 @@ namespace fkopii
                         }
                         else if (blnAddFile == true)
                         {
-                            boo = false;
+                            blnExecute = false;
                             if (kopiiItemsActive.ActualCopy == true)
                             {
-                                boo = true;
-                                if (boo == true)
+                                blnExecute = true;
+                                if (blnExecute == true)
                                 {
                                     // The destination path is made by replacing the source root
                                     // prefix with the destination root.
@@ -2001,7 +2001,7 @@ namespace fkopii
                         }
                         else if (blnDeleteFile == true)
                         {
-                            boo = false;
+                            blnExecute = false;
                             if (kopiiItemsActive.ActualDelete == true)
                             {
                                 if (kopiiItemsActive.CheckBeforeDelete == true && kopiiItemsActive.AllDeleteOK == false)
@@ -2016,11 +2016,11 @@ namespace fkopii
                                         if (rt == DialogResult.Ignore)
                                         {
                                             kopiiItemsActive.AllDeleteOK = true;
-                                            boo = true;
+                                            blnExecute = true;
                                         }
                                         else if (rt == DialogResult.OK)
                                         {
-                                            boo = true;
+                                            blnExecute = true;
                                         }
                                         else if (rt == DialogResult.Abort)
                                         {
@@ -2030,9 +2030,9 @@ namespace fkopii
                                 }
                                 else
                                 {
-                                    boo = true;
+                                    blnExecute = true;
                                 }
-                                if (boo == true)
+                                if (blnExecute == true)
                                 {
                                     // File deletes use DestinationFolder only. SourceFolder is
                                     // left null.
@@ -2050,7 +2050,7 @@ namespace fkopii
                         }
                         else if (blnDeleteFolder == true)
                         {
-                            boo = false;
+                            blnExecute = false;
                             if (kopiiItemsActive.ActualDelete == true)
                             {
                                 if (kopiiItemsActive.CheckBeforeDelete == true && kopiiItemsActive.AllDeleteOK == false)
@@ -2065,11 +2065,11 @@ namespace fkopii
                                         if (rt == DialogResult.Ignore)
                                         {
                                             kopiiItemsActive.AllDeleteOK = true;
-                                            boo = true;
+                                            blnExecute = true;
                                         }
                                         else if (rt == DialogResult.OK)
                                         {
-                                            boo = true;
+                                            blnExecute = true;
                                         }
                                         else if (rt == DialogResult.Abort)
                                         {
@@ -2079,9 +2079,9 @@ namespace fkopii
                                 }
                                 else
                                 {
-                                    boo = true;
+                                    blnExecute = true;
                                 }
-                                if (boo == true)
+                                if (blnExecute == true)
                                 {
                                     DeleteFolderReady(strB2);
                                 }

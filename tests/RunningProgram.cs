@@ -174,7 +174,7 @@ namespace fkopii.Tests
             On(Form, () =>
             {
                 Field<ListBox>(Form, "listBoxSub").Items.Clear();
-                Field<System.Collections.Generic.List<HWMessageQueueData>>(Form, "arrayListLS").Clear();
+                Field<System.Collections.Generic.List<HWMessageQueueData>>(Form, "listBoxSubData").Clear();
                 Tasks.Items[row].Selected = true;
                 Field<ToolStripMenuItem>(Form, "toolStripMenuItemFuncRun").PerformClick();
             });
