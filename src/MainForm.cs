@@ -1237,10 +1237,9 @@ namespace fkopii
                                 if (nowTick > dateTimeCheckTeiki.Ticks)
                                 {
                                     // A scheduled time is honoured only within one hour of being
-                                    // reached (10,000,000 ticks × 3600 s). If the machine was
-                                    // asleep longer, that slot is skipped, and only the next time
-                                    // is calculated.
-                                    if (nowTick <= dateTimeCheckTeiki.Ticks + (10000000L * 60 * 60))
+                                    // reached. If the machine was asleep longer, that slot is
+                                    // skipped, and only the next time is calculated.
+                                    if (nowTick <= dateTimeCheckTeiki.Ticks + TimeSpan.TicksPerHour)
                                     {
                                         blnRun = true;
                                     }
@@ -1250,7 +1249,7 @@ namespace fkopii
                             case "mainichi":
                                 if (nowTick > dateTimeCheckMainichi.Ticks)
                                 {
-                                    if (nowTick <= dateTimeCheckMainichi.Ticks + (10000000L * 60 * 60))
+                                    if (nowTick <= dateTimeCheckMainichi.Ticks + TimeSpan.TicksPerHour)
                                     {
                                         blnRun = true;
                                     }
@@ -2130,10 +2129,10 @@ namespace fkopii
             {
                 if (kopiiItemsActive.Fat == true)
                 {
-                    // Ticks divided by 10,000,000 gives whole seconds, so differences below one
+                    // Ticks divided by TicksPerSecond gives whole seconds, so differences below one
                     // second are ignored. For example, 12:00:00.4 and 12:00:00.9 compare as equal.
-                    lA = finfoA.LastWriteTime.Ticks / 10000000;
-                    lB = finfoB.LastWriteTime.Ticks / 10000000;
+                    lA = finfoA.LastWriteTime.Ticks / TimeSpan.TicksPerSecond;
+                    lB = finfoB.LastWriteTime.Ticks / TimeSpan.TicksPerSecond;
                     // With Fat on, up to 2 s of difference either way counts as equal. For
                     // example, lA=100 and lB=102 match, while lA=100 and lB=103 do not.
                     if (lA + 2 >= lB && lA - 2 <= lB)
@@ -2162,8 +2161,8 @@ namespace fkopii
                 }
                 else
                 {
-                    lA = finfoA.LastWriteTime.Ticks / 10000000;
-                    lB = finfoB.LastWriteTime.Ticks / 10000000;
+                    lA = finfoA.LastWriteTime.Ticks / TimeSpan.TicksPerSecond;
+                    lB = finfoB.LastWriteTime.Ticks / TimeSpan.TicksPerSecond;
                     if (lA != lB)
                     {
                         if (kopiiItemsActive.SkipNew == true)
@@ -2190,8 +2189,8 @@ namespace fkopii
             {
                 if (kopiiItemsActive.CreatedDate == true)
                 {
-                    lA = finfoA.CreationTime.Ticks / 10000000;
-                    lB = finfoB.CreationTime.Ticks / 10000000;
+                    lA = finfoA.CreationTime.Ticks / TimeSpan.TicksPerSecond;
+                    lB = finfoB.CreationTime.Ticks / TimeSpan.TicksPerSecond;
                     if (lA != lB)
                     {
                         rec.ResCode = CompareRes.CreateDate;

@@ -49,7 +49,7 @@ namespace fkopii
 			
 			// A stored value outside 5 to 240, or one that is not a number, fails the assignment
 			// below. The catch then uses 240.
-			numericUpDownIntervalM.Maximum = 240;
+			numericUpDownIntervalM.Maximum = HWOptionData.ENV_OPTION_AUTORUN_TYPE_INTERVAL_VALUE_MAX;
 			try
 			{
 				numericUpDownIntervalM.Value = Int32.Parse(GetEnvItem("option.runautoteiki"));
@@ -71,7 +71,7 @@ namespace fkopii
 			
 			// This overrides the designer's maximum of 9999, so the control now accepts only 100
 			// to 999.
-			numericUpDownLogLine.Maximum = 999;
+			numericUpDownLogLine.Maximum = HWOptionData.ENV_OPTION_LOG_LINE_VALUE_MAX;
 			int cnt;
 			if (Int32.TryParse(GetEnvItem("option.logcount"), out cnt))
 			{
