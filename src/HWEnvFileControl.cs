@@ -430,7 +430,7 @@ namespace fkopii
                             // Key name
                             keyData = sortedItemKey.Substring(sortedItemKey.IndexOf('.') + 1, sortedItemKey.Length - (keyBlock1.Length + 1));
                             // Value of Data
-                            writeString = sortedListItems[sortedItemKey].ToString();
+                            writeString = sortedListItems[sortedItemKey];
 
                             // If the current value is different from the key-value data being read
                             if (keyBlock2 == null || keyBlock2 != keyBlock1)

@@ -55,8 +55,8 @@ namespace fkopii
         /// Boolean options are stored as these lowercase strings. GetItemLower lets differently
         /// cased values still compare equal.
         /// </summary>
-        internal const string ENV_OPTION_VALUE_TRUE = "true";                            // ***
-        internal const string ENV_OPTION_VALUE_FALSE = "false";                         // ***
+        internal const string ENV_OPTION_VALUE_TRUE = "true";
+        internal const string ENV_OPTION_VALUE_FALSE = "false";
 
         // **** '.kpi' ENV file contents ****
         internal const string ENV_KPI_BASE = "sch";                                      //Common header for a set of operation values
@@ -101,7 +101,7 @@ namespace fkopii
         /// Stored under the key checksch and backs AutoRun.
         /// </summary>
         internal const string ENV_KPI_AUTORUN = ".checksch";                             //Whether this setting is enabled during all operations (add the suffix number of the above key name to read multiple settings)
-        internal const string ENV_KPI_VALUE_TRUE = "true";                               // ***
-        internal const string ENV_KPI_VALUE_FALSE = "false";                             // ***
+        internal const string ENV_KPI_VALUE_TRUE = "true";
+        internal const string ENV_KPI_VALUE_FALSE = "false";
     }
 }

@@ -473,7 +473,7 @@ namespace fkopii
         private void toolStripMenuItemTaskUP_Click(object sender, EventArgs e)
         {
             int ix;
-            HWItems cp = new HWItems();
+            HWItems cp;
             if (listViewMain.SelectedItems.Count > 0)
             {
                 if (listViewMain.SelectedItems[0].Index > 0)
@@ -501,7 +501,7 @@ namespace fkopii
         private void toolStripMenuItemTaskDown_Click(object sender, EventArgs e)
         {
             int ix;
-            HWItems cp = new HWItems();
+            HWItems cp;
             if (listViewMain.SelectedItems.Count > 0)
             {
                 if (listViewMain.SelectedItems[0].Index < listViewMain.Items.Count - 1)
@@ -1711,11 +1711,8 @@ namespace fkopii
         /// <param name="destinationFolderName"></param>
         private void CheckLv2(string sourceFolderName, string destinationFolderName)
         {
-            HWSortedList shwslSource = null;
-            HWSortedList shwslDestination = null;
-
-            shwslSource = new HWSortedList();
-            shwslDestination = new HWSortedList();
+            HWSortedList shwslSource = new HWSortedList();
+            HWSortedList shwslDestination = new HWSortedList();
 
             string targetFile = null;
             string excludedFile = null;

@@ -44,9 +44,9 @@ namespace fkopii
 
 			// A first argument naming an existing file replaces the default env file next to the
 			// executable; a nonexistent path is ignored.
-			if ((args.Length > 1) && (System.IO.File.Exists(args[1] as string)))
+			if ((args.Length > 1) && (System.IO.File.Exists(args[1])))
 			{
-				strEnvFile = args[1] as string;
+				strEnvFile = args[1];
 			}
 
 			// Japanese is the default culture; English is used only when the env file loads and
