@@ -47,7 +47,7 @@ namespace fkopii
 			this.checkBoxLogFile = new System.Windows.Forms.CheckBox();
 			this.numericUpDownLogLine = new System.Windows.Forms.NumericUpDown();
 			this.labelLogLine = new System.Windows.Forms.Label();
-			this.groupBoxMovement = new System.Windows.Forms.GroupBox();
+			this.groupBoxBehavior = new System.Windows.Forms.GroupBox();
 			this.checkBoxMinimizeAfterStartup = new System.Windows.Forms.CheckBox();
 			this.checkBoxUseTaskTray = new System.Windows.Forms.CheckBox();
 			this.groupBoxLanguage = new System.Windows.Forms.GroupBox();
@@ -61,7 +61,7 @@ namespace fkopii
 			this.groupBoxLog.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.numericUpDownLogRetentionDays)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.numericUpDownLogLine)).BeginInit();
-			this.groupBoxMovement.SuspendLayout();
+			this.groupBoxBehavior.SuspendLayout();
 			this.groupBoxLanguage.SuspendLayout();
 			this.SuspendLayout();
 			// 
@@ -246,15 +246,15 @@ namespace fkopii
 			resources.ApplyResources(this.labelLogLine, "labelLogLine");
 			this.labelLogLine.Name = "labelLogLine";
 			// 
-			// groupBoxMovement
+			// groupBoxBehavior
 			// 
-			this.groupBoxMovement.Controls.Add(this.checkBoxMinimizeAfterStartup);
-			this.groupBoxMovement.Controls.Add(this.checkBoxUseTaskTray);
-			this.groupBoxMovement.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-			resources.ApplyResources(this.groupBoxMovement, "groupBoxMovement");
-			this.groupBoxMovement.Name = "groupBoxMovement";
-			this.groupBoxMovement.TabStop = false;
-			this.groupBoxMovement.Enter += new System.EventHandler(this.groupBoxMovement_Enter);
+			this.groupBoxBehavior.Controls.Add(this.checkBoxMinimizeAfterStartup);
+			this.groupBoxBehavior.Controls.Add(this.checkBoxUseTaskTray);
+			this.groupBoxBehavior.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			resources.ApplyResources(this.groupBoxBehavior, "groupBoxBehavior");
+			this.groupBoxBehavior.Name = "groupBoxBehavior";
+			this.groupBoxBehavior.TabStop = false;
+			this.groupBoxBehavior.Enter += new System.EventHandler(this.groupBoxBehavior_Enter);
 			// 
 			// checkBoxMinimizeAfterStartup
 			// 
@@ -311,7 +311,7 @@ namespace fkopii
 			this.Controls.Add(this.buttonCancel);
 			this.Controls.Add(this.buttonSetting);
 			this.Controls.Add(this.groupBoxLanguage);
-			this.Controls.Add(this.groupBoxMovement);
+			this.Controls.Add(this.groupBoxBehavior);
 			this.Controls.Add(this.groupBoxLog);
 			this.Controls.Add(this.groupBoxRun);
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
@@ -328,8 +328,8 @@ namespace fkopii
 			this.groupBoxLog.PerformLayout();
 			((System.ComponentModel.ISupportInitialize)(this.numericUpDownLogRetentionDays)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.numericUpDownLogLine)).EndInit();
-			this.groupBoxMovement.ResumeLayout(false);
-			this.groupBoxMovement.PerformLayout();
+			this.groupBoxBehavior.ResumeLayout(false);
+			this.groupBoxBehavior.PerformLayout();
 			this.groupBoxLanguage.ResumeLayout(false);
 			this.ResumeLayout(false);
 
@@ -353,7 +353,7 @@ namespace fkopii
 		private System.Windows.Forms.NumericUpDown numericUpDownLogLine;
 		private System.Windows.Forms.Label labelLogLine;
 		private System.Windows.Forms.NumericUpDown numericUpDownLogRetentionDays;
-		private System.Windows.Forms.GroupBox groupBoxMovement;
+		private System.Windows.Forms.GroupBox groupBoxBehavior;
 		private System.Windows.Forms.CheckBox checkBoxMinimizeAfterStartup;
 		private System.Windows.Forms.CheckBox checkBoxUseTaskTray;
 		private System.Windows.Forms.GroupBox groupBoxLanguage;

@@ -264,7 +264,7 @@ namespace fkopii
 
 		}
 
-		private void groupBoxMovement_Enter(object sender, EventArgs e)
+		private void groupBoxBehavior_Enter(object sender, EventArgs e)
 		{
 
 		}
