@@ -45,8 +45,8 @@ namespace fkopii
         internal const string ENV_OPTION_LOG_RECORD_FILE = "option.logrecord";           //Whether to record the result of copy operation to a file
         internal const string ENV_OPTION_LOG_RECORD_FILE_NAME = "option.logfilename";    //Log recording file name
         internal const string ENV_OPTION_LOG_RETENTION_DAYS = "option.loglife";          //how many days to keep logs (delete log files after specified days)
-        internal const string ENV_OPTION_COMPARISON_LOG = "option.accesslogrecord";     //Whether to record comparison log files
-        internal const string ENV_OPTION_USE_TASK_TRAY = "option.notifymode";             //Whether to notify the task try icon when the display hides (you cannot check the process with the app)
+        internal const string ENV_OPTION_COMPARISON_LOG = "option.accesslogrecord";      //Whether to record comparison log files
+        internal const string ENV_OPTION_USE_TASK_TRAY = "option.notifymode";            //Whether to notify the task tray icon when the display hides (you cannot check the process with the app)
         internal const string ENV_OPTION_MIN_STARTUP = "option.min";                     //Whether to start from the beginning with the main form hidden
         internal const string ENV_OPTION_LANGUAGE = "option.language";                   //Whether to set the language setting uniformly ("English", "Japanese" or Empty (None)
         internal const string ENV_OPTION_LANGUAGE_ENGLISH = "english";
